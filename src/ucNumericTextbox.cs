@@ -1,0 +1,117 @@
+using System.Windows.Forms;
+using System;
+using System.ComponentModel;
+
+namespace CreativeAttributesDiscovery
+{
+    public partial class ucNumericTextbox : TextBox
+    {
+        private string _defaultText;
+        
+        [Description("The default value of the TextBox")]
+        [TypeConverter(typeof (Double))]
+        [DefaultValue(0)]
+        public string DefaultText
+        {
+            get { return _defaultText; }
+            set { _defaultText = value; }
+        }
+
+        private int _maxDigitsLeftOfDecimal;
+        public int MaxDigitsLeftOfDecimal
+        {
+            get { return _maxDigitsLeftOfDecimal; }
+            set { _maxDigitsLeftOfDecimal = value; }
+        }
+
+        private int _maxDigitsRightOfDecimal;
+        public int MaxDigitsRightOfDecimal
+        {
+            get { return _maxDigitsRightOfDecimal; }
+            set { _maxDigitsRightOfDecimal = value; }
+        }
+
+        public ucNumericTextbox()
+        {
+            InitializeComponent();
+
+            // _defaultText is still null at this point, so the box starts empty until DefaultText
+            // is set and focus is lost.
+            Text = _defaultText;
+        }
+
+        protected override void OnGotFocus(EventArgs e)
+        {
+            base.OnGotFocus(e);
+            SelectAll();
+        }
+
+        /// <summary>
+        /// Empty or unparsable text reverts to DefaultText. Valid text is rewritten through
+        /// decimal.ToString in the current culture, so "007.50" becomes "7.50".
+        /// </summary>
+        protected override void OnLostFocus(EventArgs e)
+        {
+            base.OnLostFocus(e);
+
+            decimal decimalValue;
+            bool result = Decimal.TryParse(Text, out decimalValue);
+            if ((Text.Length == 0) || !result)
+            {
+                Text = _defaultText;
+                return;
+            }
+            else
+                Text = decimalValue.ToString();
+        }
+
+        protected override void OnPaint(PaintEventArgs pe)
+        {
+            base.OnPaint(pe);
+        }
+
+        /// <summary>
+        /// Keys that are not accepted are swallowed. Only digits, one "." and backspace (char 8)
+        /// can pass.
+        /// </summary>
+        protected override void OnKeyPress(KeyPressEventArgs e)
+        {
+            base.OnKeyPress(e);
+
+            bool accept = false;
+            string key = e.KeyChar.ToString();
+
+            Boolean containsDecimal = Text.Contains(".");
+            int digitsLeftOfDecimal = 0;
+            int digitsRightOfDecimal = 0;
+            if (Text.Length > 0)
+            {
+                string[] digits = Text.Split('.');
+                if (digits.Length > 0)
+                    digitsLeftOfDecimal = digits[0].Length;
+                if (digits.Length > 1)
+                    digitsRightOfDecimal = digits[1].Length;
+            }
+
+            if (Char.IsDigit(e.KeyChar))
+            {
+                double value;
+                // A digit that replaces a numeric selection is accepted without checking the digit
+                // limits.
+                if (!string.IsNullOrWhiteSpace(SelectedText) && Double.TryParse(SelectedText, out value))
+                    accept = true;
+                else if (containsDecimal && digitsRightOfDecimal < MaxDigitsRightOfDecimal)
+                    accept = true;
+                else if (!containsDecimal && digitsLeftOfDecimal < MaxDigitsLeftOfDecimal)
+                    accept = true;
+            }
+            else if (key.Equals(".") && MaxDigitsRightOfDecimal > 0 && containsDecimal == false)
+                accept = true;
+            else if (e.KeyChar == 8)
+                accept = true;
+
+            if (!accept)
+                e.Handled = true;
+        }
+    }
+}
