@@ -1626,8 +1626,8 @@ namespace CreativeAttributesDiscovery
                         break;
                 }
 
-                tagControl.AddTag(tag: tvt.TargetValue, tagType: tagType, foundInDB: existsInDB, toolTip: tip, err: out err);
-                _attributeChanges.AddTag(tag: tvt.TargetValue, tagType: tagType);
+                tagControl.AddTag(newName: tvt.TargetValue, tagType: tagType, selected: existsInDB, toolTipString: tip, errorMessage: out err);
+                _attributeChanges.AddTag(newName: tvt.TargetValue, tagType: tagType);
                 // Tag names are kept in upper case, so the duplicate-name checks ignore case.
                 _tagNames.Add(tvt.TargetValue.ToUpper());
 
