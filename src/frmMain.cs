@@ -1593,7 +1593,7 @@ namespace CreativeAttributesDiscovery
             }
             _creatives.UnlockMetaTitleID();
             miStartProcessingToolStripMenuItem.Enabled = true;
-            miMergeNewBrandsToolStripMenuItem.Enabled = false;
+            miMergeNewBrandsToolStripMenuItem.Enabled = true;
             SetUpBrandIdentificationUI(false);
         }
 
@@ -1629,7 +1629,7 @@ namespace CreativeAttributesDiscovery
             }
             _creatives.UnlockMetaTitleID();
             miStartProcessingToolStripMenuItem.Enabled = true;
-            miMergeNewBrandsToolStripMenuItem.Enabled = false;
+            miMergeNewBrandsToolStripMenuItem.Enabled = true;
             SetUpBrandIdentificationUI(false);
         }
 
