@@ -209,6 +209,8 @@ namespace CreativeAttributesDiscovery
             // skipped.
             var dataSet = new DataSet();
             var result = 0;
+            // A refused hit keeps the dialog open, so its rows must not carry over to the next search.
+            SecondTableData.Clear();
             try
             {
                 result = InputType == SearchType.MetaSearch ? _webService.CAD_SearchCreative(InputId, 0, out dataSet) : _webService.CAD_SearchCreative(0, InputId, out dataSet);
