@@ -1144,13 +1144,13 @@ namespace CreativeAttributesDiscovery
                     {
                         DisplayMetaTitleIDData();
                         int classId = _creatives.ClassID;
-                        // Creative tags are grouped per class id. A class with no entry gets an
-                        // empty list, so no tags are offered.
+                        // Creative tags are grouped per class id. A class with no entry gets a new
+                        // empty list, so no tags are offered and the other classes keep theirs.
                         if (_mapBrandCreativeTagIDsForClassID.ContainsKey(classId)) {
                             _brandCreativeTags = _mapBrandCreativeTagIDsForClassID[classId];
                         }
                         else {
-                            _brandCreativeTags.Clear();
+                            _brandCreativeTags = new List<string>();
                         }
                         started = StartPlayingBrandAudio(out getNext);
                         if (started) {
