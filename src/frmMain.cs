@@ -1132,8 +1132,6 @@ namespace CreativeAttributesDiscovery
             {
                 miStartProcessingToolStripMenuItem.Enabled = false;
                 miMergeNewBrandsToolStripMenuItem.Enabled = false;
-                // Each fetched item starts unchanged, which keeps Verify available until an edit.
-                _dataChanged = false;
                 // Keeps pulling creatives until one starts playing, the queue is empty, or the
                 // user answers No to "Continue ?". A creative whose playback fails is passed over
                 // and the next one is fetched.
@@ -1155,6 +1153,10 @@ namespace CreativeAttributesDiscovery
                         started = StartPlayingBrandAudio(out getNext);
                         if (started) {
                             SetUpBrandIdentificationUI(true);
+                            // Each fetched item starts unchanged, which keeps Verify available
+                            // until an edit. It is reset after the set-up, whose pre-fill in
+                            // BrandIDVerify raises the change handlers.
+                            _dataChanged = false;
                         }
                     }
                     else
@@ -1701,7 +1703,11 @@ namespace CreativeAttributesDiscovery
                     DataTable dt = (DataTable)dgvSelected.DataSource;
                     dt.ImportRow(((DataRowView)(dgvBrands.Rows[e.RowIndex].DataBoundItem)).Row);
                     dgvSelected.DataSource = dt;
+                    // As with the Select button: the not-available flag clears and the edit counts.
+                    UpdateBrandNotAvailable();
+                    _dataChanged = true;
                     EnableSaveButtons();
+                    EnableExtraBrandIDControls(true);
                 }
             }
         }
@@ -1711,6 +1717,7 @@ namespace CreativeAttributesDiscovery
             if ((e.RowIndex >= 0) && (dgvSelected.Rows != null) && (dgvSelected.Rows.Count > e.RowIndex) && (GetBrandIDFromRow(dgvSelected.Rows[e.RowIndex], "colSelBrandID") > 0))
             {
                 dgvSelected.Rows.Remove(dgvSelected.Rows[e.RowIndex]);
+                _dataChanged = true;
                 EnableSaveButtons();
             }
         }
