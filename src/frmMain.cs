@@ -1328,7 +1328,8 @@ namespace CreativeAttributesDiscovery
         private void PositionDropDowns()
         {
             // The owner column and its filter box are shown only when the creative's brands have
-            // more than one owner.
+            // more than one owner. Reading the owners sets MultipleOwners.
+            _creatives.GetDistinctBrandOwnerValues();
             if (_creatives.MultipleOwners)
             {
                 chkOwner.Visible = true;
