@@ -1113,6 +1113,9 @@ namespace CreativeAttributesDiscovery
                 else
                 {
                     FlexibleMessageBox.Show(this, "No meta_title_ids found to be processed.");
+                    // Nothing is locked, so the menus return to the idle state as after the last item.
+                    miStartProcessingToolStripMenuItem.Enabled = true;
+                    miMergeNewBrandsToolStripMenuItem.Enabled = true;
                 }
             }
             catch (Exception ex)

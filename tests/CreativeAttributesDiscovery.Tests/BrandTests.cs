@@ -101,10 +101,19 @@ namespace CreativeAttributesDiscovery.Tests
                 Assert.Equal("5101", h.Shown());
                 h.Press("btnBrandNotAvailable_Click");
                 Assert.Equal("5102", h.Shown());
+                h.Press("btnBrandNotAvailable_Click");
+                Assert.Equal("", h.Shown());
+                // With the queue empty, Start Processing stays available to look again.
+                h.Start();
+                Assert.Equal("No meta_title_ids found to be processed.", Boxes.Shown.Last());
+                Assert.True(h.Ctl<ToolStripMenuItem>("miStartProcessingToolStripMenuItem").Enabled);
             }
-            var ds = BrandSteps.Stored(_service, 5101);
-            Assert.True((bool)ds.Tables[0].Rows[0]["brandNotAvailable"]);
-            Assert.Equal(0, ds.Tables[2].Rows.Count);
+            foreach (int id in new[] { 5101, 5102 })
+            {
+                var ds = BrandSteps.Stored(_service, id);
+                Assert.True((bool)ds.Tables[0].Rows[0]["brandNotAvailable"]);
+                Assert.Equal(0, ds.Tables[2].Rows.Count);
+            }
         }
 
         [Fact]
