@@ -1113,6 +1113,9 @@ namespace CreativeAttributesDiscovery
                 else
                 {
                     FlexibleMessageBox.Show(this, "No meta_title_ids found to be processed.");
+                    // Nothing is locked, so the menus return to the idle state as after the last item.
+                    miStartProcessingToolStripMenuItem.Enabled = true;
+                    miMergeNewBrandsToolStripMenuItem.Enabled = true;
                 }
             }
             catch (Exception ex)
@@ -1132,8 +1135,6 @@ namespace CreativeAttributesDiscovery
             {
                 miStartProcessingToolStripMenuItem.Enabled = false;
                 miMergeNewBrandsToolStripMenuItem.Enabled = false;
-                // Each fetched item starts unchanged, which keeps Verify available until an edit.
-                _dataChanged = false;
                 // Keeps pulling creatives until one starts playing, the queue is empty, or the
                 // user answers No to "Continue ?". A creative whose playback fails is passed over
                 // and the next one is fetched.
@@ -1144,17 +1145,21 @@ namespace CreativeAttributesDiscovery
                     {
                         DisplayMetaTitleIDData();
                         int classId = _creatives.ClassID;
-                        // Creative tags are grouped per class id. A class with no entry gets an
-                        // empty list, so no tags are offered.
+                        // Creative tags are grouped per class id. A class with no entry gets a new
+                        // empty list, so no tags are offered and the other classes keep theirs.
                         if (_mapBrandCreativeTagIDsForClassID.ContainsKey(classId)) {
                             _brandCreativeTags = _mapBrandCreativeTagIDsForClassID[classId];
                         }
                         else {
-                            _brandCreativeTags.Clear();
+                            _brandCreativeTags = new List<string>();
                         }
                         started = StartPlayingBrandAudio(out getNext);
                         if (started) {
                             SetUpBrandIdentificationUI(true);
+                            // Each fetched item starts unchanged, which keeps Verify available
+                            // until an edit. It is reset after the set-up, whose pre-fill in
+                            // BrandIDVerify raises the change handlers.
+                            _dataChanged = false;
                         }
                     }
                     else
@@ -1326,7 +1331,8 @@ namespace CreativeAttributesDiscovery
         private void PositionDropDowns()
         {
             // The owner column and its filter box are shown only when the creative's brands have
-            // more than one owner.
+            // more than one owner. Reading the owners sets MultipleOwners.
+            _creatives.GetDistinctBrandOwnerValues();
             if (_creatives.MultipleOwners)
             {
                 chkOwner.Visible = true;
@@ -1701,7 +1707,11 @@ namespace CreativeAttributesDiscovery
                     DataTable dt = (DataTable)dgvSelected.DataSource;
                     dt.ImportRow(((DataRowView)(dgvBrands.Rows[e.RowIndex].DataBoundItem)).Row);
                     dgvSelected.DataSource = dt;
+                    // As with the Select button: the not-available flag clears and the edit counts.
+                    UpdateBrandNotAvailable();
+                    _dataChanged = true;
                     EnableSaveButtons();
+                    EnableExtraBrandIDControls(true);
                 }
             }
         }
@@ -1711,6 +1721,7 @@ namespace CreativeAttributesDiscovery
             if ((e.RowIndex >= 0) && (dgvSelected.Rows != null) && (dgvSelected.Rows.Count > e.RowIndex) && (GetBrandIDFromRow(dgvSelected.Rows[e.RowIndex], "colSelBrandID") > 0))
             {
                 dgvSelected.Rows.Remove(dgvSelected.Rows[e.RowIndex]);
+                _dataChanged = true;
                 EnableSaveButtons();
             }
         }
