@@ -989,6 +989,11 @@ namespace CreativeAttributesDiscovery
                 StopPlaying();
                 _creatives.UnlockMetaTitleID();
                 miStartProcessingToolStripMenuItem.Enabled = true;
+                // Set by the deadman handler once the lock is gone.
+                if (_shutdown)
+                {
+                    Close();
+                }
             }
         }
 
@@ -1777,7 +1782,10 @@ namespace CreativeAttributesDiscovery
             {
                 FlexibleMessageBox.Show(this, "You have been idle for more than one hour. Please re-login to resume processing.");
                 _automotive.Close();
-                this.Close();
+                // This form closes when the entry form's dialog has returned (LaunchAutomotiveForm):
+                // closed inside that dialog's message loop, it would leave the program running
+                // without a window under Mono.
+                _shutdown = true;
             }
         }
 
