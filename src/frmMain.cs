@@ -1056,14 +1056,20 @@ namespace CreativeAttributesDiscovery
         }
 
         /// <summary>
-        /// Closing releases the lock, stops the tick, reports session seconds at logout, then
-        /// writes the end log entry. Each step is skipped when its object was never created.
+        /// Closing releases the lock, stops the player, stops the tick, reports session seconds at
+        /// logout, then writes the end log entry. Each step is skipped when its object was never
+        /// created.
         /// </summary>
         private void frmMain_FormClosing(object sender, FormClosingEventArgs e)
         {
             if (_creatives != null)
             {
                 _creatives.UnlockMetaTitleID();
+            }
+            // The no-proxy player is a process of its own and would outlive the program.
+            if (_playback != null)
+            {
+                _playback.StopPlayback();
             }
             timer1.Stop();
             if ((_prodTiming != null) && (_wService != null))

@@ -305,10 +305,11 @@ namespace CreativeAttributesDiscovery.Tests
         }
 
         [Fact]
-        public void ClosingUnlocksTheCreativeAndLogsOutWithTheSessionSeconds()
+        public void ClosingUnlocksTheCreativeStopsThePlayerAndLogsOutWithTheSessionSeconds()
         {
             using (var h = Open())
             {
+                Assert.True(StartPlaying(h));
                 Priv.Get<System.Windows.Forms.Timer>(h.Main, "timer1").Start();
                 for (int i = 0; i < 3; i++)
                 {
@@ -318,6 +319,7 @@ namespace CreativeAttributesDiscovery.Tests
                 Assert.Equal(0, h.Creatives.MetaTitleID);
                 Assert.False(h.WS.CAD_IsStillLocked(5001));
                 Assert.Equal(0, Priv.Get<int>(h.WS, "_toolSessionID"));
+                Assert.True(Player(h).Paused);
                 Assert.False(Priv.Get<System.Windows.Forms.Timer>(h.Main, "timer1").Enabled);
                 h.Timing.TimerTick();
                 Assert.Equal(3, h.Timing.ToolSessionEnd());
