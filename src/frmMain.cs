@@ -989,6 +989,11 @@ namespace CreativeAttributesDiscovery
                 StopPlaying();
                 _creatives.UnlockMetaTitleID();
                 miStartProcessingToolStripMenuItem.Enabled = true;
+                // Set by the deadman handler once the lock is gone.
+                if (_shutdown)
+                {
+                    Close();
+                }
             }
         }
 
@@ -1051,14 +1056,20 @@ namespace CreativeAttributesDiscovery
         }
 
         /// <summary>
-        /// Closing releases the lock, stops the tick, reports session seconds at logout, then
-        /// writes the end log entry. Each step is skipped when its object was never created.
+        /// Closing releases the lock, stops the player, stops the tick, reports session seconds at
+        /// logout, then writes the end log entry. Each step is skipped when its object was never
+        /// created.
         /// </summary>
         private void frmMain_FormClosing(object sender, FormClosingEventArgs e)
         {
             if (_creatives != null)
             {
                 _creatives.UnlockMetaTitleID();
+            }
+            // The no-proxy player is a process of its own and would outlive the program.
+            if (_playback != null)
+            {
+                _playback.StopPlayback();
             }
             timer1.Stop();
             if ((_prodTiming != null) && (_wService != null))
@@ -1788,7 +1799,10 @@ namespace CreativeAttributesDiscovery
             {
                 FlexibleMessageBox.Show(this, "You have been idle for more than one hour. Please re-login to resume processing.");
                 _automotive.Close();
-                this.Close();
+                // This form closes when the entry form's dialog has returned (LaunchAutomotiveForm):
+                // closed inside that dialog's message loop, it would leave the program running
+                // without a window under Mono.
+                _shutdown = true;
             }
         }
 
