@@ -1520,7 +1520,8 @@ namespace CreativeAttributesDiscovery
         {
             if (dgvSelected.SelectedRows.Count > 0)
             {
-                dgvSelected.Rows.Remove(dgvSelected.SelectedRows[0]);
+                DataRow row = ((DataRowView)(dgvSelected.SelectedRows[0].DataBoundItem)).Row;
+                row.Table.Rows.Remove(row);
             }
             _dataChanged = true;
             EnableSaveButtons();
@@ -1731,7 +1732,8 @@ namespace CreativeAttributesDiscovery
         {
             if ((e.RowIndex >= 0) && (dgvSelected.Rows != null) && (dgvSelected.Rows.Count > e.RowIndex) && (GetBrandIDFromRow(dgvSelected.Rows[e.RowIndex], "colSelBrandID") > 0))
             {
-                dgvSelected.Rows.Remove(dgvSelected.Rows[e.RowIndex]);
+                DataRow row = ((DataRowView)(dgvSelected.Rows[e.RowIndex].DataBoundItem)).Row;
+                row.Table.Rows.Remove(row);
                 _dataChanged = true;
                 EnableSaveButtons();
             }
@@ -1755,6 +1757,8 @@ namespace CreativeAttributesDiscovery
                         _creatives.HasVideo, chkUseVideoStoryboard.Checked))
                     {
                         SetUpBrandIdentificationUI(true);
+                        // As after a fetch, the item starts unchanged once the set-up's pre-fill is done.
+                        _dataChanged = false;
                     }
                 }
             }

@@ -134,6 +134,36 @@ namespace CreativeAttributesDiscovery.Tests
             var queue = _service.Login("admin", "admin").Brand_Get_Meta_Title_Id_To_Verify(1);
             Assert.DoesNotContain(5203, queue.Tables[0].Rows.Cast<DataRow>().Select(r => (int)r["meta_title_id"]));
         }
+
+        [Fact]
+        public void ARemovedBrandStaysRemovedAndIsNotSaved()
+        {
+            using (var h = new MainHarness(_service.Url, "verifier", "verifier", eSessionMode.BrandIdentification, 1))
+            {
+                h.Start();
+                while (h.Shown() != "5004")
+                {
+                    h.Press("btnSkipNext_Click");
+                }
+                var selected = h.Ctl<DataGridView>("dgvSelected");
+                h.DoubleClickBrand(0);
+                h.DoubleClickBrand(1);
+                h.DoubleClickBrand(2);
+                selected.ClearSelection();
+                selected.Rows[1].Selected = true;
+                h.Press("btnBrandDeselect_Click");
+                Priv.Call(h.Main, "dgvSelected_CellDoubleClick", h.Main, new DataGridViewCellEventArgs(0, 1));
+                var brands = h.Ctl<DataGridView>("dgvBrands");
+                brands.ClearSelection();
+                brands.Rows[2].Selected = true;
+                h.Press("btnBrandSelect_Click");
+                Assert.Equal(new[] { 40, 42 }, selected.Rows.Cast<DataGridViewRow>().Select(r => (int)r.Cells["colSelBrandID"].Value));
+                h.PickTag("Financing");
+                h.Press("btnSaveStop_Click");
+            }
+            var ds = BrandSteps.Stored(_service, 5004);
+            Assert.Equal(new[] { 40, 42 }, ds.Tables[2].Rows.Cast<DataRow>().Select(r => (int)r["Brand_Id"]));
+        }
     }
 
     /// <summary>The rules the brand jobs rest on. These tests only skip, so the data stays as seeded.</summary>
@@ -249,6 +279,37 @@ namespace CreativeAttributesDiscovery.Tests
                 Assert.False(h.On("btnVerifyNext") || h.On("btnSaveNext"));
                 h.PickTag("Awards");
                 Assert.True(h.On("btnSaveNext"));
+                h.Press("btnSkipStop_Click");
+            }
+        }
+
+        [Fact]
+        public void VerifyStaysAvailableAfterSwitchAcid()
+        {
+            using (var h = new MainHarness(_service.Url, "verifier", "verifier", eSessionMode.BrandIDVerify, 1))
+            {
+                h.Start();
+                Assert.Equal("5203", h.Shown());
+                // The Switch ACID dialog is answered by the test as soon as it is up: second aircheck, OK.
+                using (var answer = new Timer { Interval = 100 })
+                {
+                    answer.Tick += (s, e) =>
+                    {
+                        var select = Application.OpenForms.OfType<frmSelectACID>().FirstOrDefault();
+                        if (select == null) return;
+                        answer.Stop();
+                        var grid = Priv.Get<DataGridView>(select, "dataGridView1");
+                        grid.ClearSelection();
+                        grid.Rows[1].Selected = true;
+                        Priv.Click(select, "btnOK_Click");
+                    };
+                    answer.Start();
+                    h.Press("btnChangeACID_Click");
+                }
+                Assert.Equal("52032", h.Ctl<TextBox>("txtAircheckID").Text);
+                Priv.Call(h.Main, "dgvBrands_SelectionChanged", h.Main, EventArgs.Empty);
+                Assert.True(h.On("btnVerifyNext") && h.On("btnVerifyStop"));
+                Assert.False(h.On("btnSaveNext"));
                 h.Press("btnSkipStop_Click");
             }
         }
