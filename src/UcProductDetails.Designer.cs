@@ -349,7 +349,7 @@ namespace CreativeAttributesDiscovery
             // UcProductDetails
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Inherit;
             this.Controls.Add(this.OtherIncentive);
             this.Controls.Add(this.WeeklyPay);
             this.Controls.Add(this.weeklyPayLabel);
