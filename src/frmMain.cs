@@ -1167,10 +1167,6 @@ namespace CreativeAttributesDiscovery
                         started = StartPlayingBrandAudio(out getNext);
                         if (started) {
                             SetUpBrandIdentificationUI(true);
-                            // Each fetched item starts unchanged, which keeps Verify available
-                            // until an edit. It is reset after the set-up, whose pre-fill in
-                            // BrandIDVerify raises the change handlers.
-                            _dataChanged = false;
                         }
                     }
                     else
@@ -1267,6 +1263,9 @@ namespace CreativeAttributesDiscovery
                 btnSkipStop.Enabled = true;
                 btnChangeACID.Enabled = true;
                 EnableSelectDeselectBrand();
+                // Each item set up starts unchanged, which keeps Verify available until an edit.
+                // It is reset last, as the pre-fill in BrandIDVerify raises the change handlers.
+                _dataChanged = false;
             }
             else
             {
@@ -1757,8 +1756,6 @@ namespace CreativeAttributesDiscovery
                         _creatives.HasVideo, chkUseVideoStoryboard.Checked))
                     {
                         SetUpBrandIdentificationUI(true);
-                        // As after a fetch, the item starts unchanged once the set-up's pre-fill is done.
-                        _dataChanged = false;
                     }
                 }
             }
