@@ -1,3 +1,4 @@
+using JR.Utils.GUI.Forms;
 using System;
 using System.Data;
 using System.Windows.Forms;
@@ -33,9 +34,14 @@ namespace CreativeAttributesDiscovery
 
         private void btnOK_Click(object sender, EventArgs e)
         {
-            GetMode();
             // The combo box must have an item selected. SelectedValue is a mediaset_id only
             // because the ValueMember is set in the Load handler.
+            if (!(cbMediasets.SelectedValue is int))
+            {
+                FlexibleMessageBox.Show(this, "Select a mediaset.");
+                return;
+            }
+            GetMode();
             _mediaset_id = (int)cbMediasets.SelectedValue;
             _mediaset_name = "Mediaset: " + cbMediasets.Text;
             // GetTitlingTier returns 0 unless the mode is Titling, so non-titling sessions always
@@ -94,8 +100,8 @@ namespace CreativeAttributesDiscovery
             rbBrandIdentification.Enabled = _userInfo.EnableCATBrandIdentification;
             rbDrataVia.Enabled = _userInfo.EnableCATBrandIdentification;
             rbBrandIDVerify.Enabled = _userInfo.EnableCATBrandIdentification && _userInfo.EnableCATVerification;
-            // If neither Titling nor Brand Identification is enabled, the checked button is left
-            // as the designer set it.
+            // If neither Titling nor Brand Identification is enabled, no mode can be used, so none
+            // is checked and only Cancel is left.
             if (rbTitling.Enabled)
             {
                 rbTitling.Checked = true;
@@ -103,6 +109,11 @@ namespace CreativeAttributesDiscovery
             else if (rbBrandIdentification.Enabled)
             {
                 rbBrandIdentification.Checked = true;
+            }
+            else
+            {
+                rbTitling.Checked = false;
+                btnOK.Enabled = false;
             }
         }
 

@@ -150,6 +150,24 @@ namespace CreativeAttributesDiscovery.Tests
         }
 
         [Fact]
+        public void SessionParametersOfferNoModeWithoutItsRightAndNoSessionWithoutAMediaset()
+        {
+            using (var h = new MainHarness(_service.Url, "titler", "titler", eSessionMode.Titling, 1))
+            {
+                var verifyOnly = Titling.Unshown(new frmSessionParameters(h.WS.GET_Mediasets_for_Medium(13), new clsUserInfo { EnableCATVerification = true }));
+                Assert.False(Priv.Get<RadioButton>(verifyOnly, "rbTitling").Checked);
+                Assert.False(Priv.Get<Button>(verifyOnly, "btnOK").Enabled);
+
+                var mediasets = h.WS.GET_Mediasets_for_Medium(13);
+                mediasets.Tables[0].Rows.Clear();
+                var noMediaset = Titling.Unshown(new frmSessionParameters(mediasets, h.User));
+                Priv.Click(noMediaset, "btnOK_Click");
+                Assert.NotEqual(DialogResult.OK, noMediaset.DialogResult);
+                Assert.Equal(new[] { "Select a mediaset." }, Boxes.Shown);
+            }
+        }
+
+        [Fact]
         public void SaveAndNextStoresFieldsAndSelectedTagsAndASecondLockReadsThemBack()
         {
             using (var h = new MainHarness(_service.Url, "admin", "admin", eSessionMode.Titling, 1))
