@@ -4,6 +4,7 @@ using System.Configuration;
 using System.Data;
 using System.Drawing;
 using System.Linq;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using JR.Utils.GUI.Forms;
 
@@ -1432,12 +1433,13 @@ namespace CreativeAttributesDiscovery
                 dv = _creatives.DTBrandsForParentID.DefaultView;
                 string rowFilter = "";
                 // Single quotes are doubled so the filter text stays inside the RowFilter string
-                // literals. The text is split on single spaces. Each ticked column must contain
+                // literals, and *, %, [ and ] are bracketed so LIKE takes them literally. The text
+                // is split on single spaces. Each ticked column must contain
                 // every word (AND), and the ticked columns are joined with OR. Example: "ford
                 // truck" with High and Low ticked gives ((Brand_High_Name LIKE '*ford*') AND
                 // (Brand_High_Name LIKE '*truck*')) OR ((Brand_Low_Name LIKE '*ford*') AND
                 // (Brand_Low_Name LIKE '*truck*')).
-                string[] words = txtBrandFilter.Text.Trim().Replace("'", "''").Split(' ');
+                string[] words = Regex.Replace(txtBrandFilter.Text.Trim().Replace("'", "''"), @"[*%\[\]]", "[$0]").Split(' ');
                 string ownerRowFilter = GetRowFilterPortion(chkOwner, "Brand_Owner_High_Name", words);
                 string highRowFilter = GetRowFilterPortion(chkHigh, "Brand_High_Name", words);
                 string lowRowFilter = GetRowFilterPortion(chkLow, "Brand_Low_Name", words);

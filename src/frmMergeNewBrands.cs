@@ -1,6 +1,7 @@
 using JR.Utils.GUI.Forms;
 using System;
 using System.Data;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 
 namespace CreativeAttributesDiscovery
@@ -68,7 +69,7 @@ namespace CreativeAttributesDiscovery
         {
             // This stays false while the search controls are reset, so their CheckedChanged and
             // TextChanged handlers do not rebuild the grid once for each control. It is set back
-            // to true at the end.
+            // to true at the end once a parent's brands have been loaded.
             _initialized = false;
             // SelectedValue is only boxed as an int when the combo is bound and has a selection.
             // Anything else counts as 0, meaning no parent, and the grids are left as they were.
@@ -90,7 +91,7 @@ namespace CreativeAttributesDiscovery
                 SetGridDataSource(dgvNewBrands, "(Brand_High_Name is null)", false);
                 SetGridDataSource(dgvCaltaviaBrands, "(Brand_High_Name is not null)", true);
             }
-            _initialized = true;
+            _initialized = (_brandsForParent != null);
         }
 
         /// <summary>
@@ -185,8 +186,8 @@ namespace CreativeAttributesDiscovery
         private string GetRowFilterForSearch(string rowFilter)
         {
             // A single quote is doubled so that it stays inside the quoted LIKE literal of the
-            // RowFilter expression.
-            string filterText = txtBrandFilter.Text.Trim().Replace("'", "''");
+            // RowFilter expression, and *, %, [ and ] are bracketed so LIKE takes them literally.
+            string filterText = Regex.Replace(txtBrandFilter.Text.Trim().Replace("'", "''"), @"[*%\[\]]", "[$0]");
             string[] filterWords = filterText.Split(' ');
 
             string ownerRowFilterPortion = GetRowFilterPortion(chkOwner, "Brand_Owner_High_Name", filterWords);

@@ -187,6 +187,7 @@ namespace CreativeAttributesDiscovery.Tests
                 Assert.Equal(1, h.Filter("lightning F-150"));
                 Assert.Equal(0, h.Filter("ford f-150"));
                 Assert.Equal(0, h.Filter("o'neil"));
+                Assert.Equal(0, h.Filter("f*150 [x%"));
                 h.Ctl<CheckBox>("chkHigh").Checked = false;
                 h.Ctl<CheckBox>("chkLow").Checked = false;
                 h.Ctl<CheckBox>("chkCategory").Checked = true;

@@ -259,9 +259,21 @@ namespace CreativeAttributesDiscovery.Tests
                 // The new brands' grid is not narrowed by the search.
                 Assert.Equal(new[] { 42 }, Ids(f, "dgvNewBrands"));
 
+                Priv.Get<TextBox>(f, "txtBrandFilter").Text = "smith* [x%";
+                Priv.Call(f, "timer1_Tick", f, EventArgs.Empty);
+                Assert.Empty(Ids(f, "dgvCaltaviaBrands"));
+
                 Priv.Get<CheckBox>(f, "chkHigh").Checked = false;
                 Priv.Get<CheckBox>(f, "chkLow").Checked = false;
                 Assert.Equal(new[] { 40, 41 }, Ids(f, "dgvCaltaviaBrands"));
+            }
+            // Get Brands with no parent chosen loads nothing, and the search boxes then have nothing to filter.
+            using (var f = new frmMergeNewBrands(ws))
+            {
+                f.CreateControl();
+                Priv.Click(f, "btnGetBrands_Click");
+                Priv.Get<CheckBox>(f, "chkOwner").Checked = true;
+                Assert.Empty(Ids(f, "dgvCaltaviaBrands"));
             }
         }
 
