@@ -11,7 +11,7 @@ namespace CreativeAttributesDiscovery
         const string ATTRIBUTE_BORDERSIZE = "BorderSize";
         const string ATTRIBUTE_FONTSIZE = "FontSize";
 
-        [ConfigurationProperty(ATTRIBUTE_FONTSIZE, IsRequired = false, IsKey = true)]
+        [ConfigurationProperty(ATTRIBUTE_FONTSIZE, IsRequired = false, IsKey = false)]
         public float FontSize
         {
             get

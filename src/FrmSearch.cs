@@ -87,8 +87,8 @@ namespace CreativeAttributesDiscovery
 
         private bool EnableDisableOkButton()
         {
-            var hasText = string.IsNullOrWhiteSpace(txtMetaTitleID.Text) || string.IsNullOrWhiteSpace(txtAirCheckID.Text);
-            btnOK.Enabled = hasText;
+            var hasText = !string.IsNullOrWhiteSpace(txtMetaTitleID.Text) || !string.IsNullOrWhiteSpace(txtAirCheckID.Text);
+            btnOK.Enabled = hasText && (string.IsNullOrWhiteSpace(txtMetaTitleID.Text) || string.IsNullOrWhiteSpace(txtAirCheckID.Text));
             return hasText;
         }
 

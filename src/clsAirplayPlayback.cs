@@ -137,13 +137,12 @@ namespace CreativeAttributesDiscovery
                 try
                 {
                     _noProxyProcess = System.Diagnostics.Process.Start(_noProxyMediaPlayer, audioFile);
+                    // A launch that throws leaves false, so the caller can report it.
+                    ret = true;
                 }
                 catch (Exception)
                 {
                 }
-                // Returns true even when the launch threw, so a true result only means a file name
-                // was built.
-                ret = true;
             }
 
             return ret;
@@ -349,7 +348,9 @@ namespace CreativeAttributesDiscovery
             // The step is scaled by the airing duration, not the region duration, but clamped to
             // the region end. For example a 60 s airing with fraction 0.25 moves 15 s.
             double seconds = Math.Min(duration.TotalSeconds + (_airplayDuration * durationFraction), _regionDuration);
-            _player.When = _startCurrentRegion.AddSeconds(seconds);
+            // The clamp lands exactly on the region end, which may lie a fraction of a second past
+            // the whole seconds counted in _regionDuration.
+            _player.When = (seconds < _regionDuration) ? _startCurrentRegion.AddSeconds(seconds) : _endCurrentRegion;
             // Stays paused exactly at the end so the next forward move can detect it and wrap to
             // the start.
             if (_player.When == _endCurrentRegion)
@@ -373,7 +374,7 @@ namespace CreativeAttributesDiscovery
 
             TimeSpan duration = _player.When - _startCurrentRegion;
             double seconds = Math.Min(duration.TotalSeconds + secondsAhead, _regionDuration);
-            _player.When = _startCurrentRegion.AddSeconds(seconds);
+            _player.When = (seconds < _regionDuration) ? _startCurrentRegion.AddSeconds(seconds) : _endCurrentRegion;
 
             if (_player.When == _endCurrentRegion)
             {

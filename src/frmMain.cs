@@ -60,7 +60,7 @@ namespace CreativeAttributesDiscovery
             if (!useProxy)
             {
                 audioFileDir = ConfigurationManager.AppSettings["OfflineAudioFiles"];
-                audioFileDir = audioFileDir.Trim();
+                audioFileDir = (audioFileDir ?? "").Trim();
                 // Without the directory, setup stops here and _shutdown makes the Load handler
                 // close the form before login.
                 if (string.IsNullOrWhiteSpace(audioFileDir))
@@ -489,10 +489,14 @@ namespace CreativeAttributesDiscovery
             }
             finally
             {
-                // Playback is stopped on every exit path. The form reference is dropped so that
-                // the deadman handler, which checks _automotive for null, no longer sees a form to
-                // close.
+                // Playback is stopped on every exit path. The form is disposed and its reference
+                // dropped so that the deadman handler, which checks _automotive for null, no
+                // longer sees a form to close.
                 StopPlaying();
+                if (_automotive != null)
+                {
+                    _automotive.Dispose();
+                }
                 _automotive = null;
             }
             return getNext;
@@ -591,21 +595,22 @@ namespace CreativeAttributesDiscovery
         private bool StartPlayingBrandAudio(out bool getNext)
         {
             bool started = false;
+            string cause = "";
             getNext = true;
             try
             {
                 started = _playback.StartPlayback(_creatives.MetaTitleID, _creatives.FieldRecorderAddress, _creatives.StationID, _creatives.StartTime, _creatives.EndTime,
                      _creatives.HasVideo, chkUseVideoStoryboard.Checked);
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-
+                cause = ex.Message + "\n";
             }
             if (!started)
             {
                 string msg = string.Format("Could not start playback of audio/video for Proxy Mode: meta_title_id {0}, field recorder address {1}, station_id {2}, " +
                     "station {3}\nstart_time {4}\n", _creatives.MetaTitleID,
-                    _creatives.FieldRecorderAddress, _creatives.StationID, _creatives.Station, _creatives.StartTime);
+                    _creatives.FieldRecorderAddress, _creatives.StationID, _creatives.Station, _creatives.StartTime) + cause;
                 _wService.SetLastError(msg);
                 msg += "\nContinue ?";
                 if (FlexibleMessageBox.Show(this, msg, "Playback error", MessageBoxButtons.YesNo) == DialogResult.No)

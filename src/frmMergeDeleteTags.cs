@@ -587,15 +587,16 @@ namespace CreativeAttributesDiscovery
       if ( dlg.ShowDialog() == DialogResult.OK )
       {
         newName = dlg._newName;
-        // Blank input, or a name identical to the old one, returns false without a message, so
-        // rename is silently cancelled.
+        // Blank input, or a name identical to the old one once trimmed, returns false without a
+        // message, so rename is silently cancelled.
         if ( !String.IsNullOrWhiteSpace( newName ) &&
-             oldName != newName )
+             oldName != newName.Trim() )
         {
           // _tagNames holds upper-cased names, so the new name is trimmed and upper-cased before
           // the lookup; " alpha " is rejected when "Alpha" already exists in any of the three
-          // lists.
-          if( _tagNames.Contains( newName.Trim().ToUpper() ) )
+          // lists. The old name's own entry does not count, so its case can be changed.
+          if( _tagNames.Contains( newName.Trim().ToUpper() ) &&
+              !newName.Trim().Equals( oldName, StringComparison.OrdinalIgnoreCase ) )
           {
             JR.Utils.GUI.Forms.FlexibleMessageBox.Show(
               this,
