@@ -162,11 +162,11 @@ namespace CreativeAttributesDiscovery
             return isMatching;
         }
         /// <summary>
-        /// Uses the instance's own hash rather than the field values that Equals compares.
+        /// Hashes the brand text, which entries that Equals calls equal always share.
         /// </summary>
         public int GetHashCode(UcProductDetails productDetail)
         {
-            return productDetail.GetHashCode();
+            return productDetail.GetControls().Where(oneControl => oneControl.DatabaseFieldName.Equals("Brand")).Select(oneControl => oneControl.Control.Text).FirstOrDefault()?.GetHashCode() ?? 0;
         }
     }
 

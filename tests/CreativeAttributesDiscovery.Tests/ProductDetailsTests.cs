@@ -29,6 +29,8 @@ namespace CreativeAttributesDiscovery.Tests
 
             Choose(second, "Model", "F-150");
             Assert.True(comparer.Equals(first, second));
+            // Alike panels also hash alike, so a set or Distinct keeps one of them.
+            Assert.Single(new[] { first, second }.Distinct(comparer));
 
             Choose(second, "Brand", "Chevrolet");
             Assert.False(comparer.Equals(first, second));
