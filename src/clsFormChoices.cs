@@ -556,9 +556,14 @@ namespace CreativeAttributesDiscovery
             _targetValueTypesForSourceCombination = new Dictionary<clsConditionalFields, List<clsTargetValueType>>();
         }
 
+        /// <summary>
+        /// The values come without tag types, so each is typed -1, as GetTagTypeID gives for no type;
+        /// both dictionaries keep the same keys.
+        /// </summary>
         public void AddChoicesForASourceControlValue(clsConditionalFields sourceControls, List<string> targetValues)
         {
             _targetValuesForSourceCombination[sourceControls] = targetValues;
+            _targetValueTypesForSourceCombination[sourceControls] = targetValues.ConvertAll(v => new clsTargetValueType(v, -1));
         }
 
         /// <summary>
