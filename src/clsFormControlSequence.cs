@@ -51,10 +51,10 @@ namespace CreativeAttributesDiscovery
             }
             else
             {
-                // This set holds only the previous pass, so a field reachable from several passes
-                // can appear more than once, and a cycle of two or more fields never ends.
+                // This set holds every field output so far and each one this pass adds, so a field
+                // is output once and a cycle of two or more fields ends.
                 HashSet<string> hsControlNamesAlreadyPresent = new HashSet<string>();
-                foreach (string controlName in controlNamesToAdd)
+                foreach (string controlName in _controlNamesToBeOutput)
                 {
                     if (!hsControlNamesAlreadyPresent.Contains(controlName))
                     {
@@ -70,6 +70,7 @@ namespace CreativeAttributesDiscovery
                         if (!hsControlNamesAlreadyPresent.Contains(targetControlName))
                         {
                             newControlNamesToAdd.Add(targetControlName);
+                            hsControlNamesAlreadyPresent.Add(targetControlName);
                         }
                     }
                 }

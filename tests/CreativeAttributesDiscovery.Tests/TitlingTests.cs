@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Reflection;
+using System.Threading.Tasks;
 using System.Windows.Forms;
 using Xunit;
 
@@ -464,6 +465,18 @@ namespace CreativeAttributesDiscovery.Tests
             Assert.Equal(new[] { "Camry" }, Titling.Items(form, "Model0"));
             Assert.Empty(Titling.Items(form, "Series0"));
             Assert.Equal("", form.MyControls["Model0"].NewValue);
+        }
+
+        [Fact]
+        public void FieldsThatNameEachOtherAsSourcesAreSequencedOnce()
+        {
+            // Model and Trim each depend on the other.
+            var choices = new clsFormChoices();
+            choices.AddOneChoiceForASourceControlValueForLayout(1, "Automotive", "Brand", "Ford", null, 0);
+            choices.AddOneChoiceForASourceControlValueForLayout(1, "Automotive", "Model", "F-150", DependsOn("Brand", "Ford") + DependsOn("Trim", "Base"), 0);
+            choices.AddOneChoiceForASourceControlValueForLayout(1, "Automotive", "Trim", "Base", DependsOn("Model", "F-150"), 0);
+            Assert.True(Task.Run(() => choices.CalculateControlSequenceForAllForms()).Wait(20000));
+            Assert.Equal(new[] { "Brand", "Model", "Trim" }, choices.GetControlSequenceForLayout(1));
         }
 
         [Fact]
