@@ -663,9 +663,9 @@ namespace CreativeAttributesDiscovery
             if (_myControls.ContainsKey("MessageType"))
             {
                 ComboBox cb = (ComboBox)_myControls["MessageType"].Ctl;
-                // When a panel is added, Retail Type is enabled only when Message Type is exactly
-                // "Retail".
-                bool enable = cb.Text == "Retail";
+                // When a panel is added, Retail Type follows the Message Type change rule: it is
+                // enabled for any Message Type other than "Brand".
+                bool enable = cb.Text != "Brand";
                 EnableRetailType(enable);
             }
         }
@@ -1803,7 +1803,7 @@ namespace CreativeAttributesDiscovery
             gbProductDetails.Height += (_productDetailsControls.Last().Height + 10);
 
             AddToMyControls(_productDetailsControls.Last(), _myControls);
-            // A panel added while Message Type is not "Retail" gets its Retail Type disabled.
+            // A panel added while Message Type is "Brand" gets its Retail Type disabled.
             EnableRetailTypeAccordingToMessageType();
             if (SessionMode == eSessionMode.Titling)
             {

@@ -401,7 +401,7 @@ namespace CreativeAttributesDiscovery.Tests
             var rows = new List<string[]>
             {
                 new[] { "Funding Source", "Tier 1", null }, new[] { "Funding Source", "Tier 2", null },
-                new[] { "Message Type", "Brand", null }, new[] { "Message Type", "Retail", null },
+                new[] { "Message Type", "Brand", null }, new[] { "Message Type", "Retail", null }, new[] { "Message Type", "Service", null },
                 new[] { "Retail Type", "Lease", null }, new[] { "Brand", "Ford", null }, new[] { "Brand", "Toyota", null }, new[] { "Brand", "Lincoln", null },
                 new[] { "Model", "F-150", DependsOn("Brand", "Ford") }, new[] { "Model", "Mustang", DependsOn("Brand", "Ford") },
                 new[] { "Model", "Camry", DependsOn("Brand", "Toyota") },
@@ -477,6 +477,17 @@ namespace CreativeAttributesDiscovery.Tests
             choices.AddOneChoiceForASourceControlValueForLayout(1, "Automotive", "Trim", "Base", DependsOn("Model", "F-150"), 0);
             Assert.True(Task.Run(() => choices.CalculateControlSequenceForAllForms()).Wait(20000));
             Assert.Equal(new[] { "Brand", "Model", "Trim" }, choices.GetControlSequenceForLayout(1));
+        }
+
+        [Fact]
+        public void APanelAddedUnderAMessageTypeOtherThanBrandKeepsRetailTypeOpen()
+        {
+            var form = Form(Choices());
+            Titling.Pick(form, "MessageType", "Service");
+            Titling.Pick(form, "RetailType0", "Lease");
+            Priv.Click(form, "AddProductDetailClick");
+            Assert.Equal("Lease", Titling.Combo(form, "RetailType0").Text);
+            Assert.True(Titling.Combo(form, "RetailType0").Enabled && Titling.Combo(form, "RetailType1").Enabled);
         }
 
         [Fact]
