@@ -190,9 +190,10 @@ namespace CreativeAttributesDiscovery
             }
             catch (Exception ex)
             {
-               // An exception during setup is shown but not rethrown, so the form can still open
-               // with only part of its setup done.
+               // An exception during setup is shown and rethrown, so the caller reports it and the
+               // form does not open with only part of its setup done.
                JR.Utils.GUI.Forms.FlexibleMessageBox.Show(this, string.Format("Error on initialization of Automotive form: {0}", ex.Message));
+               throw;
             }
             finally
             {
@@ -1908,7 +1909,7 @@ namespace CreativeAttributesDiscovery
         #region Private Methods
         /// <summary>
         /// Fills both change tables only after the funding source passes the class check. If that
-        /// check returns false, nothing is written and the form stays open.
+        /// check returns false, or filling the tables throws, the form stays open.
         /// </summary>
         private void SaveAndNext()
         {
@@ -1929,13 +1930,14 @@ namespace CreativeAttributesDiscovery
                 catch (Exception ex)
                 {
                     JR.Utils.GUI.Forms.FlexibleMessageBox.Show(this, string.Format("Error on Save & Next on Automotive form: {0}", ex.Message));
+                    // The form stays open, so the caller does not save tables that were only
+                    // partly filled.
+                    return;
                 }
                 finally
                 {
                     Cursor.Current = Cursors.Default;
                 }
-                // OK is set even when filling the tables threw and the error was shown. The caller
-                // then receives whatever rows were added before the failure.
                 this.DialogResult = DialogResult.OK;
             }
         }
@@ -1958,6 +1960,7 @@ namespace CreativeAttributesDiscovery
                 catch (Exception ex)
                 {
                     JR.Utils.GUI.Forms.FlexibleMessageBox.Show(this, string.Format("Error on Save & Stop on Automotive form: {0}", ex.Message));
+                    return;
                 }
                 finally
                 {

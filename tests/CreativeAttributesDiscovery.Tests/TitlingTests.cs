@@ -491,6 +491,17 @@ namespace CreativeAttributesDiscovery.Tests
         }
 
         [Fact]
+        public void AFormWhoseSetupFailsDoesNotOpen()
+        {
+            // A tag type the form has no list for.
+            var choices = Choices();
+            choices.AddOneChoiceForASourceControlValueForLayout(1, "Automotive", "Attribute", "Jingle", null, 3);
+            Boxes.Reset();
+            Assert.ThrowsAny<System.Exception>(() => Form(choices));
+            Assert.Single(Boxes.Shown);
+        }
+
+        [Fact]
         public void SaveStaysOffWhileARequiredFieldIsMissingOrTwoProductPanelsAreAlike()
         {
             var form = Form(Choices());
