@@ -1,6 +1,7 @@
 using System.Windows.Forms;
 using System;
 using System.ComponentModel;
+using System.Globalization;
 
 namespace CreativeAttributesDiscovery
 {
@@ -47,22 +48,22 @@ namespace CreativeAttributesDiscovery
         }
 
         /// <summary>
-        /// Empty or unparsable text reverts to DefaultText. Valid text is rewritten through
-        /// decimal.ToString in the current culture, so "007.50" becomes "7.50".
+        /// Empty or unparsable text reverts to DefaultText. Valid text is read and rewritten in the
+        /// invariant culture, with "." as its decimal point, so "007.50" becomes "7.50".
         /// </summary>
         protected override void OnLostFocus(EventArgs e)
         {
             base.OnLostFocus(e);
 
             decimal decimalValue;
-            bool result = Decimal.TryParse(Text, out decimalValue);
+            bool result = Decimal.TryParse(Text, NumberStyles.Number, CultureInfo.InvariantCulture, out decimalValue);
             if ((Text.Length == 0) || !result)
             {
                 Text = _defaultText;
                 return;
             }
             else
-                Text = decimalValue.ToString();
+                Text = decimalValue.ToString(CultureInfo.InvariantCulture);
         }
 
         protected override void OnPaint(PaintEventArgs pe)
@@ -82,6 +83,8 @@ namespace CreativeAttributesDiscovery
             string key = e.KeyChar.ToString();
 
             Boolean containsDecimal = Text.Contains(".");
+            // A digit typed left of the point counts against the left-hand limit.
+            Boolean caretRightOfDecimal = containsDecimal && SelectionStart > Text.IndexOf('.');
             int digitsLeftOfDecimal = 0;
             int digitsRightOfDecimal = 0;
             if (Text.Length > 0)
@@ -100,9 +103,9 @@ namespace CreativeAttributesDiscovery
                 // limits.
                 if (!string.IsNullOrWhiteSpace(SelectedText) && Double.TryParse(SelectedText, out value))
                     accept = true;
-                else if (containsDecimal && digitsRightOfDecimal < MaxDigitsRightOfDecimal)
+                else if (caretRightOfDecimal && digitsRightOfDecimal < MaxDigitsRightOfDecimal)
                     accept = true;
-                else if (!containsDecimal && digitsLeftOfDecimal < MaxDigitsLeftOfDecimal)
+                else if (!caretRightOfDecimal && digitsLeftOfDecimal < MaxDigitsLeftOfDecimal)
                     accept = true;
             }
             else if (key.Equals(".") && MaxDigitsRightOfDecimal > 0 && containsDecimal == false)
