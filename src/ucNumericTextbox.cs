@@ -10,8 +10,8 @@ namespace CreativeAttributesDiscovery
         private string _defaultText;
         
         [Description("The default value of the TextBox")]
-        [TypeConverter(typeof (Double))]
-        [DefaultValue(0)]
+        [TypeConverter(typeof (StringConverter))]
+        [DefaultValue("0")]
         public string DefaultText
         {
             get { return _defaultText; }
@@ -108,7 +108,8 @@ namespace CreativeAttributesDiscovery
                 else if (!caretRightOfDecimal && digitsLeftOfDecimal < MaxDigitsLeftOfDecimal)
                     accept = true;
             }
-            else if (key.Equals(".") && MaxDigitsRightOfDecimal > 0 && containsDecimal == false)
+            // The digits after the caret end up right of the point, so they must fit its limit.
+            else if (key.Equals(".") && MaxDigitsRightOfDecimal > 0 && containsDecimal == false && Text.Length - SelectionStart - SelectionLength <= MaxDigitsRightOfDecimal)
                 accept = true;
             else if (e.KeyChar == 8)
                 accept = true;
