@@ -764,6 +764,7 @@ namespace CreativeAttributesDiscovery
                 if (tmp != null)
                 {
                     tmp.NewValue = ctl.IsYesChecked ? "Yes" : "No";
+                    FieldChanged(ctl, null);
                     if (SessionMode == eSessionMode.Titling)
                     {
                         EnableSaveButtons(CompareProductDetails());
