@@ -596,7 +596,7 @@ namespace CreativeAttributesDiscovery
         private void miRename_Click(object sender, EventArgs e)
         {
             string tagName = null;
-            if (GetName(null, ref tagName))
+            if (GetName(_currentTag, ref tagName))
             {
                 _tagNamesJustCreated.Add(tagName.ToUpper());
 

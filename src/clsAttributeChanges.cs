@@ -151,8 +151,10 @@ namespace CreativeAttributesDiscovery
             //Mark it deleted
             clsAttributeChange aa = _attributeChanges[originalName];
             aa.Deleted = true;
-            // Deleting reverts the pending name to the original.
+            // Deleting reverts the pending name to the original, and the deleted current name no
+            // longer leads to this entry.
             aa.NewName = aa.Name;
+            _originalNameForCurrentName.Remove(oldName);
         }
 
         public void ToMandatory(string oldName)

@@ -2283,16 +2283,21 @@ namespace CreativeAttributesDiscovery
 
         private void ucTagsMandatory_eRenamedTag(string oldName, string newName)
         {
+            // The new name is taken from now on. The old one stays taken too, since a new tag
+            // under it would reuse the renamed tag's entry in the change set.
+            _tagNames.Add(newName.ToUpper());
             _attributeChanges.RenameTag(oldName, newName);
         }
 
         private void ucTagsOptional_eRenamedTag(string oldName, string newName)
         {
+            _tagNames.Add(newName.ToUpper());
             _attributeChanges.RenameTag(oldName, newName);
         }
 
         private void ucTagsNew_eRenamedTag(string oldName, string newName)
         {
+            _tagNames.Add(newName.ToUpper());
             _attributeChanges.RenameTag(oldName, newName);
         }
 
