@@ -98,13 +98,13 @@ namespace CreativeAttributesDiscovery
         }
 
         /// <summary>
-        /// Requires equal counts and each incoming field to match ours by name and value. Duplicate
-        /// names in the incoming list can pass while one of our fields goes unchecked.
+        /// Requires equal counts, every one of our field names among the incoming ones, and each
+        /// incoming field to match ours by name and value.
         /// </summary>
         public bool DoesThisFieldNameValueCollectionMatchOurs(List<clsOneConditionalField> inFields)
         {
             bool retVal = true;
-            if (inFields.Count == _conditionalFields.Count)
+            if (inFields.Count == _conditionalFields.Count && inFields.Select(cf => cf._conditionalFieldName).Distinct().Count() == _mapConditionalFields.Count)
             {
                 foreach (clsOneConditionalField cf in inFields)
                 {
