@@ -162,11 +162,11 @@ namespace CreativeAttributesDiscovery
             return isMatching;
         }
         /// <summary>
-        /// Uses the instance's own hash rather than the field values that Equals compares.
+        /// Hashes the brand text, which entries that Equals calls equal always share.
         /// </summary>
         public int GetHashCode(UcProductDetails productDetail)
         {
-            return productDetail.GetHashCode();
+            return productDetail.GetControls().Where(oneControl => oneControl.DatabaseFieldName.Equals("Brand")).Select(oneControl => oneControl.Control.Text).FirstOrDefault()?.GetHashCode() ?? 0;
         }
     }
 
@@ -596,7 +596,7 @@ namespace CreativeAttributesDiscovery
         private void miRename_Click(object sender, EventArgs e)
         {
             string tagName = null;
-            if (GetName(null, ref tagName))
+            if (GetName(_currentTag, ref tagName))
             {
                 _tagNamesJustCreated.Add(tagName.ToUpper());
 

@@ -190,9 +190,10 @@ namespace CreativeAttributesDiscovery
             }
             catch (Exception ex)
             {
-               // An exception during setup is shown but not rethrown, so the form can still open
-               // with only part of its setup done.
+               // An exception during setup is shown and rethrown, so the caller reports it and the
+               // form does not open with only part of its setup done.
                JR.Utils.GUI.Forms.FlexibleMessageBox.Show(this, string.Format("Error on initialization of Automotive form: {0}", ex.Message));
+               throw;
             }
             finally
             {
@@ -663,9 +664,9 @@ namespace CreativeAttributesDiscovery
             if (_myControls.ContainsKey("MessageType"))
             {
                 ComboBox cb = (ComboBox)_myControls["MessageType"].Ctl;
-                // When a panel is added, Retail Type is enabled only when Message Type is exactly
-                // "Retail".
-                bool enable = cb.Text == "Retail";
+                // When a panel is added, Retail Type follows the Message Type change rule: it is
+                // enabled for any Message Type other than "Brand".
+                bool enable = cb.Text != "Brand";
                 EnableRetailType(enable);
             }
         }
@@ -763,6 +764,7 @@ namespace CreativeAttributesDiscovery
                 if (tmp != null)
                 {
                     tmp.NewValue = ctl.IsYesChecked ? "Yes" : "No";
+                    FieldChanged(ctl, null);
                     if (SessionMode == eSessionMode.Titling)
                     {
                         EnableSaveButtons(CompareProductDetails());
@@ -1803,7 +1805,7 @@ namespace CreativeAttributesDiscovery
             gbProductDetails.Height += (_productDetailsControls.Last().Height + 10);
 
             AddToMyControls(_productDetailsControls.Last(), _myControls);
-            // A panel added while Message Type is not "Retail" gets its Retail Type disabled.
+            // A panel added while Message Type is "Brand" gets its Retail Type disabled.
             EnableRetailTypeAccordingToMessageType();
             if (SessionMode == eSessionMode.Titling)
             {
@@ -1908,7 +1910,7 @@ namespace CreativeAttributesDiscovery
         #region Private Methods
         /// <summary>
         /// Fills both change tables only after the funding source passes the class check. If that
-        /// check returns false, nothing is written and the form stays open.
+        /// check returns false, or filling the tables throws, the form stays open.
         /// </summary>
         private void SaveAndNext()
         {
@@ -1929,13 +1931,14 @@ namespace CreativeAttributesDiscovery
                 catch (Exception ex)
                 {
                     JR.Utils.GUI.Forms.FlexibleMessageBox.Show(this, string.Format("Error on Save & Next on Automotive form: {0}", ex.Message));
+                    // The form stays open, so the caller does not save tables that were only
+                    // partly filled.
+                    return;
                 }
                 finally
                 {
                     Cursor.Current = Cursors.Default;
                 }
-                // OK is set even when filling the tables threw and the error was shown. The caller
-                // then receives whatever rows were added before the failure.
                 this.DialogResult = DialogResult.OK;
             }
         }
@@ -1958,6 +1961,7 @@ namespace CreativeAttributesDiscovery
                 catch (Exception ex)
                 {
                     JR.Utils.GUI.Forms.FlexibleMessageBox.Show(this, string.Format("Error on Save & Stop on Automotive form: {0}", ex.Message));
+                    return;
                 }
                 finally
                 {
@@ -2279,16 +2283,21 @@ namespace CreativeAttributesDiscovery
 
         private void ucTagsMandatory_eRenamedTag(string oldName, string newName)
         {
+            // The new name is taken from now on. The old one stays taken too, since a new tag
+            // under it would reuse the renamed tag's entry in the change set.
+            _tagNames.Add(newName.ToUpper());
             _attributeChanges.RenameTag(oldName, newName);
         }
 
         private void ucTagsOptional_eRenamedTag(string oldName, string newName)
         {
+            _tagNames.Add(newName.ToUpper());
             _attributeChanges.RenameTag(oldName, newName);
         }
 
         private void ucTagsNew_eRenamedTag(string oldName, string newName)
         {
+            _tagNames.Add(newName.ToUpper());
             _attributeChanges.RenameTag(oldName, newName);
         }
 

@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Reflection;
+using System.Threading.Tasks;
 using System.Windows.Forms;
 using Xunit;
 
@@ -418,7 +419,7 @@ namespace CreativeAttributesDiscovery.Tests
             var rows = new List<string[]>
             {
                 new[] { "Funding Source", "Tier 1", null }, new[] { "Funding Source", "Tier 2", null },
-                new[] { "Message Type", "Brand", null }, new[] { "Message Type", "Retail", null },
+                new[] { "Message Type", "Brand", null }, new[] { "Message Type", "Retail", null }, new[] { "Message Type", "Service", null },
                 new[] { "Retail Type", "Lease", null }, new[] { "Brand", "Ford", null }, new[] { "Brand", "Toyota", null }, new[] { "Brand", "Lincoln", null },
                 new[] { "Model", "F-150", DependsOn("Brand", "Ford") }, new[] { "Model", "Mustang", DependsOn("Brand", "Ford") },
                 new[] { "Model", "Camry", DependsOn("Brand", "Toyota") },
@@ -482,6 +483,40 @@ namespace CreativeAttributesDiscovery.Tests
             Assert.Equal(new[] { "Camry" }, Titling.Items(form, "Model0"));
             Assert.Empty(Titling.Items(form, "Series0"));
             Assert.Equal("", form.MyControls["Model0"].NewValue);
+        }
+
+        [Fact]
+        public void FieldsThatNameEachOtherAsSourcesAreSequencedOnce()
+        {
+            // Model and Trim each depend on the other.
+            var choices = new clsFormChoices();
+            choices.AddOneChoiceForASourceControlValueForLayout(1, "Automotive", "Brand", "Ford", null, 0);
+            choices.AddOneChoiceForASourceControlValueForLayout(1, "Automotive", "Model", "F-150", DependsOn("Brand", "Ford") + DependsOn("Trim", "Base"), 0);
+            choices.AddOneChoiceForASourceControlValueForLayout(1, "Automotive", "Trim", "Base", DependsOn("Model", "F-150"), 0);
+            Assert.True(Task.Run(() => choices.CalculateControlSequenceForAllForms()).Wait(20000));
+            Assert.Equal(new[] { "Brand", "Model", "Trim" }, choices.GetControlSequenceForLayout(1));
+        }
+
+        [Fact]
+        public void APanelAddedUnderAMessageTypeOtherThanBrandKeepsRetailTypeOpen()
+        {
+            var form = Form(Choices());
+            Titling.Pick(form, "MessageType", "Service");
+            Titling.Pick(form, "RetailType0", "Lease");
+            Priv.Click(form, "AddProductDetailClick");
+            Assert.Equal("Lease", Titling.Combo(form, "RetailType0").Text);
+            Assert.True(Titling.Combo(form, "RetailType0").Enabled && Titling.Combo(form, "RetailType1").Enabled);
+        }
+
+        [Fact]
+        public void AFormWhoseSetupFailsDoesNotOpen()
+        {
+            // A tag type the form has no list for.
+            var choices = Choices();
+            choices.AddOneChoiceForASourceControlValueForLayout(1, "Automotive", "Attribute", "Jingle", null, 3);
+            Boxes.Reset();
+            Assert.ThrowsAny<System.Exception>(() => Form(choices));
+            Assert.Single(Boxes.Shown);
         }
 
         [Fact]
