@@ -1,5 +1,5 @@
 // Stand-in for the CreativeAttributesDiscoveryWS web service, which can't be had here: the SOAP
-// operations that the client's jobs reach, with the proxy's names and parameters (src/localhost),
+// operations that the client calls, with the proxy's names and parameters (src/localhost),
 // each computing its answer from the in-memory Store. Every call checks the user name and password;
 // with wrong ones it changes nothing and answers empty (no rows, 0 or false; search answers -1).
 // Seeded users (user/password): admin/admin and verifier/verifier (all rights), titler/titler

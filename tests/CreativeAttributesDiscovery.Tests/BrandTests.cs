@@ -51,15 +51,15 @@ namespace CreativeAttributesDiscovery.Tests
     }
 
     /// <summary>
-    /// The brand jobs. The service's data is shared by the class, so each job works on its own items:
+    /// The brand modes. The service's data is shared by the class, so each test works on its own items:
     /// "not available" by admin on mediaset 2; mapping and verifying by verifier on mediaset 1, whose
     /// verify queue leaves out what it mapped itself.
     /// </summary>
-    public class BrandJobTests : IClassFixture<ServiceFixture>
+    public class BrandModeTests : IClassFixture<ServiceFixture>
     {
         private readonly ServiceFixture _service;
 
-        public BrandJobTests(ServiceFixture service)
+        public BrandModeTests(ServiceFixture service)
         {
             _service = service;
         }
@@ -166,7 +166,7 @@ namespace CreativeAttributesDiscovery.Tests
         }
     }
 
-    /// <summary>The rules the brand jobs rest on. These tests only skip, so the data stays as seeded.</summary>
+    /// <summary>The rules the brand modes rest on. These tests only skip, so the data stays as seeded.</summary>
     public class BrandRuleTests : IClassFixture<ServiceFixture>
     {
         private readonly ServiceFixture _service;

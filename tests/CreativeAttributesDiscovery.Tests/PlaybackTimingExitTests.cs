@@ -12,7 +12,7 @@ using Xunit;
 namespace CreativeAttributesDiscovery.Tests
 {
     /// <summary>
-    /// Issue 8: playback, productivity timing and the deadman prompt, Get Last Error, the header copy and exit.
+    /// Playback, productivity timing and the deadman prompt, Get Last Error, the header copy and exit.
     /// </summary>
     public class PlaybackTimingExitTests : IClassFixture<ServiceFixture>
     {
@@ -157,7 +157,7 @@ namespace CreativeAttributesDiscovery.Tests
         [Fact]
         public void NoProxyStartsThePlayerOnTheTitlesFileAndStopKillsIt()
         {
-            string dir = Path.Combine(Path.GetTempPath(), "issue8-" + Guid.NewGuid().ToString("N")) + "/";
+            string dir = Path.Combine(Path.GetTempPath(), "noproxy-" + Guid.NewGuid().ToString("N")) + "/";
             Directory.CreateDirectory(dir);
             string player = dir + "player.sh";
             File.WriteAllText(player, "#!/bin/sh\necho \"$1\" > \"$0.args\"\nexec sleep 60\n");

@@ -9,7 +9,7 @@ using Xunit;
 namespace CreativeAttributesDiscovery.Tests
 {
     /// <summary>
-    /// Titling and Verify (issue 4): the steps of frmMain.LaunchAutomotiveForm and BringUpAutomotiveForm,
+    /// Titling and Verify: the steps of frmMain.LaunchAutomotiveForm and BringUpAutomotiveForm,
     /// with frmAutomotive created but not shown and its buttons pressed.
     /// </summary>
     static class Titling
