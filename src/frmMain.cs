@@ -40,7 +40,7 @@ namespace CreativeAttributesDiscovery
 
         /* Brand */
         private List<string> _brandCreativeTags;
-        private Dictionary<int, List<string>> _mapBrandCreativeTagIDsForClassID;
+        private Dictionary<int, List<string>> _mapBrandCreativeTagsForClassID;
         private Dictionary<string, int> _mapBrandMessageTypeIDs;
 
         public frmMain(bool useProxy)
@@ -48,7 +48,7 @@ namespace CreativeAttributesDiscovery
             InitializeComponent();
             _brandCreativeTags = new List<string>();
             _mapBrandMessageTypeIDs = new Dictionary<string, int>();
-            _mapBrandCreativeTagIDsForClassID = new Dictionary<int, List<string>>();
+            _mapBrandCreativeTagsForClassID = new Dictionary<int, List<string>>();
             dgvBrands.AutoGenerateColumns = false;
             dgvSelected.AutoGenerateColumns = false;
             SetUpBrandIdentificationUI(false);
@@ -1164,8 +1164,8 @@ namespace CreativeAttributesDiscovery
                         int classId = _creatives.ClassID;
                         // Creative tags are grouped per class id. A class with no entry gets a new
                         // empty list, so no tags are offered and the other classes keep theirs.
-                        if (_mapBrandCreativeTagIDsForClassID.ContainsKey(classId)) {
-                            _brandCreativeTags = _mapBrandCreativeTagIDsForClassID[classId];
+                        if (_mapBrandCreativeTagsForClassID.ContainsKey(classId)) {
+                            _brandCreativeTags = _mapBrandCreativeTagsForClassID[classId];
                         }
                         else {
                             _brandCreativeTags = new List<string>();
@@ -1972,16 +1972,16 @@ namespace CreativeAttributesDiscovery
                         int classID = (int)dr["classID"];
                         string creativeTag = (string)dr["creativeTag"];
                         List<string> lstCreativeTags = null;
-                        if (_mapBrandCreativeTagIDsForClassID.ContainsKey(classID))
+                        if (_mapBrandCreativeTagsForClassID.ContainsKey(classID))
                         {
-                            lstCreativeTags = _mapBrandCreativeTagIDsForClassID[classID];
+                            lstCreativeTags = _mapBrandCreativeTagsForClassID[classID];
                         }
                         else
                         {
                             lstCreativeTags = new List<string>();
                         }
                         lstCreativeTags.Add(creativeTag);
-                        _mapBrandCreativeTagIDsForClassID[classID] = lstCreativeTags;
+                        _mapBrandCreativeTagsForClassID[classID] = lstCreativeTags;
                     }
                 }
             }

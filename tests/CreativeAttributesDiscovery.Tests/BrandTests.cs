@@ -320,7 +320,7 @@ namespace CreativeAttributesDiscovery.Tests
         {
             using (var h = new MainHarness(_service.Url, "brand", "brand", eSessionMode.BrandIdentification, 1))
             {
-                Priv.Get<Dictionary<int, List<string>>>(h.Main, "_mapBrandCreativeTagIDsForClassID").Remove(11);
+                Priv.Get<Dictionary<int, List<string>>>(h.Main, "_mapBrandCreativeTagsForClassID").Remove(11);
                 h.Start();
                 Assert.Equal("5001", h.Shown());
                 Assert.Equal(5, h.Items("lstAvailable").Length);
