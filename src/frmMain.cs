@@ -388,13 +388,13 @@ namespace CreativeAttributesDiscovery
                         // code is ignored.
                         switch ((int)dr["isMandatoryOrOptionalOrNew"])
                         {
-                            case 0:
+                            case (int)eTagType.Mandatory:
                                 _formChoices.AddAvailableMandatoryTagForLayout(layoutID, tagName, tagID);
                                 break;
-                            case 1:
+                            case (int)eTagType.Optional:
                                 _formChoices.AddAvailableOptionalTagForLayout(layoutID, tagName, tagID);
                                 break;
-                            case 2:
+                            case (int)eTagType.New:
                                 _formChoices.AddAvailableNewTagForLayout(layoutID, tagName, tagID);
                                 break;
                         }
@@ -1935,7 +1935,7 @@ namespace CreativeAttributesDiscovery
             // available list. This keeps each tag in only one list.
             foreach(string s in lstSelected.Items)
             {
-                if (lstAvailable.FindStringExact(s) != -1)
+                if (lstAvailable.FindStringExact(s) != ListBox.NoMatches)
                 {
                     lstAvailable.Items.Remove(s);
                 }
