@@ -1554,9 +1554,8 @@ namespace CreativeAttributesDiscovery
                 && ((_sessionMode == eSessionMode.DrataVia) || (_sessionMode == eSessionMode.BrandIdentification) || (_sessionMode == eSessionMode.BrandIDVerify)
                 || chkComparison.Checked || chkExtension.Checked || chkNew.Checked || chkNone.Checked) && ((_sessionMode == eSessionMode.DrataVia)  || (lstSelected.Items.Count > 0) );
             
-            bool saveEnabled = requiredFields;
-            btnSaveNext.Enabled = saveEnabled;
-            btnSaveStop.Enabled = saveEnabled;
+            btnSaveNext.Enabled = requiredFields;
+            btnSaveStop.Enabled = requiredFields;
             EnableSelectDeselectBrand();
         }
 
