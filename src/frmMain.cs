@@ -1229,8 +1229,6 @@ namespace CreativeAttributesDiscovery
                     cbMessage.Items.AddRange(messages);
                 }
                 else {
-                    // With no campaigns for this parent, one blank entry keeps the combo box
-                    // showing a drop-down list.
                     cbMessage.Items.Add(""); // if no messages, just add one blank otherwise dropdown doesn't really look like a dropdown.
                 }
                 
@@ -2073,7 +2071,7 @@ namespace CreativeAttributesDiscovery
                 {
                     string origText = cb.Text;
                     string capText = cb.Text.Trim().ToUpper();
-                    // Suggestions start only after 3 non-space characters. Every space-separated
+                    // Suggestions start at 3 characters, outer spaces aside. Every space-separated
                     // word must appear in a suggestion, in any order and any case. Example: "blue
                     // sal" matches "Big Blue Sale".
                     if (capText.Length > 2)
