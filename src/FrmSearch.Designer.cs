@@ -32,7 +32,7 @@ namespace CreativeAttributesDiscovery
             this.lblAirCheckID = new System.Windows.Forms.Label();
             this.txtMetaTitleID = new System.Windows.Forms.TextBox();
             this.txtAirCheckID = new System.Windows.Forms.TextBox();
-            this.label3 = new System.Windows.Forms.Label();
+            this.lblSearchHint = new System.Windows.Forms.Label();
             this.btnOK = new System.Windows.Forms.Button();
             this.SuspendLayout();
             // 
@@ -70,15 +70,15 @@ namespace CreativeAttributesDiscovery
             this.txtAirCheckID.TabIndex = 3;
             this.txtAirCheckID.KeyUp += new System.Windows.Forms.KeyEventHandler(this.TxtAirCheckIdKeyUp);
             // 
-            // label3
+            // lblSearchHint
             // 
-            this.label3.AutoSize = true;
-            this.label3.ForeColor = System.Drawing.Color.Red;
-            this.label3.Location = new System.Drawing.Point(24, 32);
-            this.label3.Name = "label3";
-            this.label3.Size = new System.Drawing.Size(237, 13);
-            this.label3.TabIndex = 4;
-            this.label3.Text = "Search either by meta_title_id OR by aircheck_id";
+            this.lblSearchHint.AutoSize = true;
+            this.lblSearchHint.ForeColor = System.Drawing.Color.Red;
+            this.lblSearchHint.Location = new System.Drawing.Point(24, 32);
+            this.lblSearchHint.Name = "lblSearchHint";
+            this.lblSearchHint.Size = new System.Drawing.Size(237, 13);
+            this.lblSearchHint.TabIndex = 4;
+            this.lblSearchHint.Text = "Search either by meta_title_id OR by aircheck_id";
             // 
             // btnOK
             // 
@@ -96,7 +96,7 @@ namespace CreativeAttributesDiscovery
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(319, 186);
             this.Controls.Add(this.btnOK);
-            this.Controls.Add(this.label3);
+            this.Controls.Add(this.lblSearchHint);
             this.Controls.Add(this.txtAirCheckID);
             this.Controls.Add(this.txtMetaTitleID);
             this.Controls.Add(this.lblAirCheckID);
@@ -114,7 +114,7 @@ namespace CreativeAttributesDiscovery
         private System.Windows.Forms.Label lblAirCheckID;
         private System.Windows.Forms.TextBox txtMetaTitleID;
         private System.Windows.Forms.TextBox txtAirCheckID;
-        private System.Windows.Forms.Label label3;
+        private System.Windows.Forms.Label lblSearchHint;
         private System.Windows.Forms.Button btnOK;
     }
 }

@@ -69,7 +69,7 @@ namespace CreativeAttributesDiscovery
 
             if (!_useProxy)
             {
-                label3.Text = "Search by meta_title_id";
+                lblSearchHint.Text = "Search by meta_title_id";
             }
         }
 
