@@ -40,7 +40,7 @@ namespace CreativeAttributesDiscovery
 
         /* Brand */
         private List<string> _brandCreativeTags;
-        private Dictionary<int, List<string>> _mapBrandCreativeTagIDsForClassID;
+        private Dictionary<int, List<string>> _mapBrandCreativeTagsForClassID;
         private Dictionary<string, int> _mapBrandMessageTypeIDs;
 
         public frmMain(bool useProxy)
@@ -48,7 +48,7 @@ namespace CreativeAttributesDiscovery
             InitializeComponent();
             _brandCreativeTags = new List<string>();
             _mapBrandMessageTypeIDs = new Dictionary<string, int>();
-            _mapBrandCreativeTagIDsForClassID = new Dictionary<int, List<string>>();
+            _mapBrandCreativeTagsForClassID = new Dictionary<int, List<string>>();
             dgvBrands.AutoGenerateColumns = false;
             dgvSelected.AutoGenerateColumns = false;
             SetUpBrandIdentificationUI(false);
@@ -388,13 +388,13 @@ namespace CreativeAttributesDiscovery
                         // code is ignored.
                         switch ((int)dr["isMandatoryOrOptionalOrNew"])
                         {
-                            case 0:
+                            case (int)eTagType.Mandatory:
                                 _formChoices.AddAvailableMandatoryTagForLayout(layoutID, tagName, tagID);
                                 break;
-                            case 1:
+                            case (int)eTagType.Optional:
                                 _formChoices.AddAvailableOptionalTagForLayout(layoutID, tagName, tagID);
                                 break;
-                            case 2:
+                            case (int)eTagType.New:
                                 _formChoices.AddAvailableNewTagForLayout(layoutID, tagName, tagID);
                                 break;
                         }
@@ -1164,8 +1164,8 @@ namespace CreativeAttributesDiscovery
                         int classId = _creatives.ClassID;
                         // Creative tags are grouped per class id. A class with no entry gets a new
                         // empty list, so no tags are offered and the other classes keep theirs.
-                        if (_mapBrandCreativeTagIDsForClassID.ContainsKey(classId)) {
-                            _brandCreativeTags = _mapBrandCreativeTagIDsForClassID[classId];
+                        if (_mapBrandCreativeTagsForClassID.ContainsKey(classId)) {
+                            _brandCreativeTags = _mapBrandCreativeTagsForClassID[classId];
                         }
                         else {
                             _brandCreativeTags = new List<string>();
@@ -1229,8 +1229,6 @@ namespace CreativeAttributesDiscovery
                     cbMessage.Items.AddRange(messages);
                 }
                 else {
-                    // With no campaigns for this parent, one blank entry keeps the combo box
-                    // showing a drop-down list.
                     cbMessage.Items.Add(""); // if no messages, just add one blank otherwise dropdown doesn't really look like a dropdown.
                 }
                 
@@ -1554,9 +1552,8 @@ namespace CreativeAttributesDiscovery
                 && ((_sessionMode == eSessionMode.DrataVia) || (_sessionMode == eSessionMode.BrandIdentification) || (_sessionMode == eSessionMode.BrandIDVerify)
                 || chkComparison.Checked || chkExtension.Checked || chkNew.Checked || chkNone.Checked) && ((_sessionMode == eSessionMode.DrataVia)  || (lstSelected.Items.Count > 0) );
             
-            bool saveEnabled = requiredFields;
-            btnSaveNext.Enabled = saveEnabled;
-            btnSaveStop.Enabled = saveEnabled;
+            btnSaveNext.Enabled = requiredFields;
+            btnSaveStop.Enabled = requiredFields;
             EnableSelectDeselectBrand();
         }
 
@@ -1935,7 +1932,7 @@ namespace CreativeAttributesDiscovery
             // available list. This keeps each tag in only one list.
             foreach(string s in lstSelected.Items)
             {
-                if (lstAvailable.FindStringExact(s) != -1)
+                if (lstAvailable.FindStringExact(s) != ListBox.NoMatches)
                 {
                     lstAvailable.Items.Remove(s);
                 }
@@ -1972,16 +1969,16 @@ namespace CreativeAttributesDiscovery
                         int classID = (int)dr["classID"];
                         string creativeTag = (string)dr["creativeTag"];
                         List<string> lstCreativeTags = null;
-                        if (_mapBrandCreativeTagIDsForClassID.ContainsKey(classID))
+                        if (_mapBrandCreativeTagsForClassID.ContainsKey(classID))
                         {
-                            lstCreativeTags = _mapBrandCreativeTagIDsForClassID[classID];
+                            lstCreativeTags = _mapBrandCreativeTagsForClassID[classID];
                         }
                         else
                         {
                             lstCreativeTags = new List<string>();
                         }
                         lstCreativeTags.Add(creativeTag);
-                        _mapBrandCreativeTagIDsForClassID[classID] = lstCreativeTags;
+                        _mapBrandCreativeTagsForClassID[classID] = lstCreativeTags;
                     }
                 }
             }
@@ -2074,7 +2071,7 @@ namespace CreativeAttributesDiscovery
                 {
                     string origText = cb.Text;
                     string capText = cb.Text.Trim().ToUpper();
-                    // Suggestions start only after 3 non-space characters. Every space-separated
+                    // Suggestions start at 3 characters, outer spaces aside. Every space-separated
                     // word must appear in a suggestion, in any order and any case. Example: "blue
                     // sal" matches "Big Blue Sale".
                     if (capText.Length > 2)
