@@ -339,20 +339,20 @@ namespace CreativeAttributesDiscovery
         private void AddOneControlToCollection(string name, string parentName, eControlType ctype, Control control, string oldValue, bool required, Dictionary<string, clsFormControl> controlCollection, 
                                                string databaseFieldName, bool saved, int formNumber, int maxInputLength, int maxDigitsToLeftOfDecimal, int maxDigitsToRightOfDecimal)
         {
-            clsFormControl tmp;
+            clsFormControl formControl;
 
             if (control == null)
             {
-                tmp = new clsFormControl(this, name, parentName, ctype, oldValue, required, databaseFieldName, saved, formNumber);
+                formControl = new clsFormControl(this, name, parentName, ctype, oldValue, required, databaseFieldName, saved, formNumber);
             }
             else
             {
-                tmp = new clsFormControl(this, name, parentName, ctype, control, oldValue, required, databaseFieldName, saved, formNumber);
+                formControl = new clsFormControl(this, name, parentName, ctype, control, oldValue, required, databaseFieldName, saved, formNumber);
             }
 
             // Re-registering a name replaces the earlier entry. RemoveFromMyControls relies on
             // this when it renumbers panels.
-            controlCollection[name] = tmp;
+            controlCollection[name] = formControl;
             ComboBox cb = null;
             TextBox tb = null;
             bool setNewValue = false;
@@ -361,13 +361,13 @@ namespace CreativeAttributesDiscovery
             switch (ctype)
             {
                 case eControlType.Combobox:
-                    cb = tmp.Ctl as ComboBox;
+                    cb = formControl.Ctl as ComboBox;
                     cb.SelectedIndexChanged += new EventHandler(formComboBox_SelectedIndexChanged);
                     setNewValue = true;
                     newValue = cb.Text;
                     break;
                 case eControlType.EditCombobox:
-                    cb = tmp.Ctl as ComboBox;
+                    cb = formControl.Ctl as ComboBox;
                     cb.SelectedIndexChanged += new EventHandler(formComboBox_SelectedIndexChanged);
                     cb.TextChanged += new EventHandler(formComboBox_TextChanged);
                     cb.KeyUp += new KeyEventHandler(editComboBox_KeyUp);
@@ -379,7 +379,7 @@ namespace CreativeAttributesDiscovery
                     newValue = cb.Text;
                     break;
                 case eControlType.Textbox:
-                    tb = tmp.Ctl as TextBox;
+                    tb = formControl.Ctl as TextBox;
                     tb.TextChanged += new EventHandler(formTextBox_TextChanged);
                     if (maxInputLength > 0)
                     {
@@ -389,7 +389,7 @@ namespace CreativeAttributesDiscovery
                     newValue = tb.Text;
                     break;
                 case eControlType.NumericTextbox:
-                    var nt = tmp.Ctl as ucNumericTextbox;
+                    var nt = formControl.Ctl as ucNumericTextbox;
                     nt.TextChanged += new EventHandler(formTextBox_TextChanged);
                     nt.MaxDigitsLeftOfDecimal = maxDigitsToLeftOfDecimal;
                     nt.MaxDigitsRightOfDecimal = maxDigitsToRightOfDecimal;
@@ -397,11 +397,11 @@ namespace CreativeAttributesDiscovery
                     newValue = nt.Text;
                     break;
                 case eControlType.YesNoRadioButtons:
-                    var rb = tmp.Ctl as ucRadioYesNo;
+                    var rb = formControl.Ctl as ucRadioYesNo;
                     rb.eSelectionChanged += new ucRadioYesNo.dSelectionChanged(formRadioYesNo_eSelectionChanged);
                     break;
                 case eControlType.Checkbox:
-                    var cbox = tmp.Ctl as CheckBox;
+                    var cbox = formControl.Ctl as CheckBox;
                     cbox.CheckedChanged += new EventHandler(frmCheckBox_CheckedChanged);
                     break;
                 default:
@@ -412,7 +412,7 @@ namespace CreativeAttributesDiscovery
             // set.
             if (setNewValue && !string.IsNullOrWhiteSpace(newValue))
             {
-                tmp.NewValue = newValue;
+                formControl.NewValue = newValue;
             }
         }
 
@@ -568,12 +568,12 @@ namespace CreativeAttributesDiscovery
             {
                 GeneralComboboxChangeHandler(ctl);
 
-                var tmp = _myControls[ctl.Name];
-                if (tmp != null)
+                var formControl = _myControls[ctl.Name];
+                if (formControl != null)
                 {
                     // Text typed into an editable combo that is not an exact list item flags the
                     // field for manager review.
-                    tmp.NeedsManagerReview = (ctl.FindStringExact(ctl.Text) == -1);
+                    formControl.NeedsManagerReview = (ctl.FindStringExact(ctl.Text) == -1);
                 }
 
                 if (SessionMode == eSessionMode.Titling)
@@ -704,10 +704,10 @@ namespace CreativeAttributesDiscovery
                 string newTargetControlNane = ctlNameNum.HasValue ? string.Format("{0}{1}", tc, ctlNameNum) : tc;
                 if (_myControls.ContainsKey(newTargetControlNane))
                 {
-                    var tmpFC = _myControls[newTargetControlNane];
-                    if (tmpFC != null)
+                    var targetFormControl = _myControls[newTargetControlNane];
+                    if (targetFormControl != null)
                     {
-                        var targetCB = tmpFC.Ctl as ComboBox;
+                        var targetCB = targetFormControl.Ctl as ComboBox;
                         if (targetCB != null)
                         {
                             targetCB.Items.Clear();
@@ -728,10 +728,10 @@ namespace CreativeAttributesDiscovery
 
             try
             {
-                var tmp = _myControls[ctl.Name];
-                if (tmp != null)
+                var formControl = _myControls[ctl.Name];
+                if (formControl != null)
                 {
-                    tmp.NewValue = ctl.Text;
+                    formControl.NewValue = ctl.Text;
                     FieldChanged(sender, null);
 
                     if (SessionMode == eSessionMode.Titling)
@@ -760,10 +760,10 @@ namespace CreativeAttributesDiscovery
 
             try
             {
-                var tmp = _myControls[ctl.Name];
-                if (tmp != null)
+                var formControl = _myControls[ctl.Name];
+                if (formControl != null)
                 {
-                    tmp.NewValue = ctl.IsYesChecked ? "Yes" : "No";
+                    formControl.NewValue = ctl.IsYesChecked ? "Yes" : "No";
                     FieldChanged(ctl, null);
                     if (SessionMode == eSessionMode.Titling)
                     {
@@ -897,10 +897,10 @@ namespace CreativeAttributesDiscovery
                     {
                         // Conditional source fields are read from the same product panel by adding
                         // this control's index. A missing key throws KeyNotFoundException here.
-                        var tmp = ctlNameNum == null ? cc[cfn] : cc[cfn + ctlNameNum.ToString()];
-                        if (tmp != null)
+                        var sourceFormControl = ctlNameNum == null ? cc[cfn] : cc[cfn + ctlNameNum.ToString()];
+                        if (sourceFormControl != null)
                         {
-                            var conditionControl = tmp.Ctl;
+                            var conditionControl = sourceFormControl.Ctl;
                             if (conditionControl != null)
                             {
                                 cond._conditionalFieldValue = conditionControl.Text;
@@ -917,8 +917,8 @@ namespace CreativeAttributesDiscovery
                 {
                     ClearDependentControls(cb);
                 }
-                var value = formChoices.GetTargetValuesForASourceControlValueForLayout(layoutID, databaseFieldName, cf);
-                FillChoicesForOneCombobox(cb, value);
+                var targetValues = formChoices.GetTargetValuesForASourceControlValueForLayout(layoutID, databaseFieldName, cf);
+                FillChoicesForOneCombobox(cb, targetValues);
 
                 // NewValue is reset on every refill. A control that is refilled without
                 // initialization counts as empty until the user picks a value again.
@@ -1435,7 +1435,7 @@ namespace CreativeAttributesDiscovery
             // the same form.
             DataChangesTable.Clear();
 
-            var tmpTable = GetDataForAllForms(DataChangesTable);
+            var sharedRowsTable = GetDataForAllForms(DataChangesTable);
 
             // Form numbers run from 1 to the number of product panels. Each product gets its own
             // rows plus a copy of every shared row, with formNumber rewritten to that product. For
@@ -1444,7 +1444,7 @@ namespace CreativeAttributesDiscovery
             for (int fm = 1; fm <= numProductCopies; fm++)
             {
                 AddDataForOneForm(DataChangesTable, fm);
-                AddRowsFromTableToTable(tmpTable, DataChangesTable, fm);
+                AddRowsFromTableToTable(sharedRowsTable, DataChangesTable, fm);
             }
         }
 
