@@ -1187,9 +1187,7 @@ namespace CreativeAttributesDiscovery
 
             bool enableStatus = true;
 
-            bool disableNameCheck = disable;
-
-            if (disableNameCheck)
+            if (disable)
             {
                 enableStatus = false;
                 toolStripStatusLabel1.Text = "Duplication in 2 sets of Product Details";
@@ -1824,7 +1822,7 @@ namespace CreativeAttributesDiscovery
         /// </summary>
         private void AddProductDetailsIfNeeded()
         {
-            int maxForms = (int)_creatives.MaxFormNumber;
+            int maxForms = _creatives.MaxFormNumber;
 
             for (int i = _productDetailsControls.Count; i < maxForms; i++)
             {
@@ -1916,7 +1914,7 @@ namespace CreativeAttributesDiscovery
         {
             // Called before MetaTitleID is read on the next line.
             _creatives.DidMetaTitleIDChange();
-            string fundingSource = ((System.Windows.Forms.ComboBox)(_myControls["FundingSource"].Ctl)).Text;
+            string fundingSource = ((ComboBox)_myControls["FundingSource"].Ctl).Text;
             if (IsFundingSourceOKForClass(_creatives.MetaTitleID, _creatives.AccountID, fundingSource))
             {
                 try
@@ -1946,7 +1944,7 @@ namespace CreativeAttributesDiscovery
         private void SaveAndStop()
         {
             _creatives.DidMetaTitleIDChange();
-            string fundingSource = ((System.Windows.Forms.ComboBox)(_myControls["FundingSource"].Ctl)).Text;
+            string fundingSource = ((ComboBox)_myControls["FundingSource"].Ctl).Text;
             if (IsFundingSourceOKForClass(_creatives.MetaTitleID, _creatives.AccountID, fundingSource))
             {
                 try
