@@ -1131,15 +1131,12 @@ namespace CreativeAttributesDiscovery
                                            movePlaybackSeconds: 30, goBeforeStart: false, goAfterEnd: false);
                     processed = true;
                     break;
-                // These are Keys flag combinations. Space|MButton has the value of Home and
-                // Space|LButton|RButton has the value of End, so these cases are Ctrl+Home and
-                // Ctrl+End.
-                case Keys.Control | Keys.Space | Keys.MButton :
+                case Keys.Control | Keys.Home :
                     FireAudioPlaybackEvent(pausePlay: false, continuePlay: false, goToStart: true, goToEnd: false,
                                            movePlaybackSeconds: 0, goBeforeStart: false, goAfterEnd: false);
                     processed = true;
                     break;
-                case Keys.Control | Keys.Space | Keys.LButton | Keys.RButton:
+                case Keys.Control | Keys.End:
                     FireAudioPlaybackEvent(pausePlay: false, continuePlay: false, goToStart: false, goToEnd: true,
                                            movePlaybackSeconds: 0, goBeforeStart: false, goAfterEnd: false);
                     processed = true;
@@ -1612,15 +1609,15 @@ namespace CreativeAttributesDiscovery
 
                 switch(tvt.TagTypeID)
                 {
-                    case 0:
+                    case (int)eTagType.Mandatory:
                         tagType = eTagType.Mandatory;
                         tagControl = ucTagsMandatory;
                         break;
-                    case 1:
+                    case (int)eTagType.Optional:
                         tagType = eTagType.Optional;
                         tagControl = ucTagsOptional;
                         break;
-                    case 2:
+                    case (int)eTagType.New:
                         tagType = eTagType.New;
                         tagControl = ucTagsNew;
                         break;
