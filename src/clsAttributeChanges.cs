@@ -91,10 +91,10 @@ namespace CreativeAttributesDiscovery
             if (_attributeChanges.ContainsKey(originalName))
             {
                 //See if its flagged deleted (un-delete) or it's a simple update
-                clsAttributeChange aa = _attributeChanges[originalName];
-                aa.NewName = newName;
-                aa.Deleted = false;
-                aa.NewTagTypeID = tagTypeID;
+                clsAttributeChange attributeChange = _attributeChanges[originalName];
+                attributeChange.NewName = newName;
+                attributeChange.Deleted = false;
+                attributeChange.NewTagTypeID = tagTypeID;
             }
             else
             {
@@ -149,11 +149,11 @@ namespace CreativeAttributesDiscovery
             }
 
             //Mark it deleted
-            clsAttributeChange aa = _attributeChanges[originalName];
-            aa.Deleted = true;
+            clsAttributeChange attributeChange = _attributeChanges[originalName];
+            attributeChange.Deleted = true;
             // Deleting reverts the pending name to the original, and the deleted current name no
             // longer leads to this entry.
-            aa.NewName = aa.Name;
+            attributeChange.NewName = attributeChange.Name;
             _originalNameForCurrentName.Remove(oldName);
         }
 

@@ -48,10 +48,10 @@ namespace CreativeAttributesDiscovery
         public clsConditionalFields(List<string> listSourceFieldNames)
         {
             List<clsOneConditionalField> cfs = new List<clsOneConditionalField>();
-            foreach (string asf in listSourceFieldNames)
+            foreach (string sourceFieldName in listSourceFieldNames)
             {
                 // Field number and value start empty; only the names are known.
-                clsOneConditionalField cf = new clsOneConditionalField("", asf, "");
+                clsOneConditionalField cf = new clsOneConditionalField("", sourceFieldName, "");
                 cfs.Add(cf);
             }
             _conditionalFields = cfs;
