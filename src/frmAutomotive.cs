@@ -983,10 +983,10 @@ namespace CreativeAttributesDiscovery
         }
 
         /// <summary>
-        /// Fills the values of one form combo box using grabbing values from String[]
+        /// Fills the values of one form combo box from a list of values
         /// </summary>
         /// <param name="formCombobox">The form combo box to stuff</param>
-        /// <param name="values">The string that contains the values</param>
+        /// <param name="values">The values to add</param>
         private void FillChoicesForOneCombobox(ComboBox formCombobox, List<string> values)
         {
             formCombobox.Items.Clear();
