@@ -819,16 +819,16 @@ namespace CreativeAttributesDiscovery
             return brandID;
         }
 
-        public bool CAD_IsStillLocked(int mediaset_id)
+        public bool CAD_IsStillLocked(int meta_title_id)
         {
             bool isLocked = false;
             try
             {
-                isLocked = _webService.CAD_IsStillLocked(_username, _password, _user_id, mediaset_id);
+                isLocked = _webService.CAD_IsStillLocked(_username, _password, _user_id, meta_title_id);
             }
             catch (Exception ex)
             {
-                _LastError = string.Format("Error: clsWebService.CAD_IsStillLocked()\nmediaset_id {0}\n{1}", mediaset_id, ex.Message);
+                _LastError = string.Format("Error: clsWebService.CAD_IsStillLocked()\nmediaset_id {0}\n{1}", meta_title_id, ex.Message);
                 throw;
             }
             return isLocked;
