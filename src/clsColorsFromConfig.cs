@@ -37,13 +37,13 @@ namespace CreativeAttributesDiscovery
             {
                 // Each indexer lookup is repeated; a missing entry for a section name depends on
                 // the configuration class.
-                int colorb = colorSection.MySettings[sectionName].BackColor;
-                int colorBorder = colorSection.MySettings[sectionName].BorderColor;
-                int colort = colorSection.MySettings[sectionName].TextColor;
+                int backColor = colorSection.MySettings[sectionName].BackColor;
+                int borderColor = colorSection.MySettings[sectionName].BorderColor;
+                int textColor = colorSection.MySettings[sectionName].TextColor;
                 int borderSize = colorSection.MySettings[sectionName].BorderSize;
                 float fontSize = colorSection.MySettings[sectionName].FontSize;
 
-                allColors.AddColorsForOneType(sectionName, colorb, colorBorder, colort, borderSize, fontSize);
+                allColors.AddColorsForOneType(sectionName, backColor, borderColor, textColor, borderSize, fontSize);
                 retVal = true;
             }
             return retVal;
