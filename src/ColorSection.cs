@@ -158,8 +158,7 @@ namespace CreativeAttributesDiscovery
         {
             // Returns null when the file has no TagTypeColors section, and the cast throws if the
             // section is declared with another handler type.
-            var instance = (ColorSection)ConfigurationManager.GetSection(sectionName);
-            return instance;
+            return (ColorSection)ConfigurationManager.GetSection(sectionName);
         }
 
         public override bool IsReadOnly()

@@ -14,8 +14,7 @@ namespace CreativeAttributesDiscovery
         {
             get
             {
-                string tagType = GetTagTypeString(TagType, Selected);
-                return tagType;
+                return GetTagTypeString(TagType, Selected);
             }
         }
 
