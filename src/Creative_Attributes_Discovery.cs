@@ -47,9 +47,9 @@ namespace CreativeAttributesDiscovery
                     // Scans every non-brand control of the first entry. A single filled-in control
                     // clears the flag and stops the scan. With no non-brand controls the flag
                     // stays false.
-                    foreach (bool _ in pDetail1.GetControls().Where(oneControl => !oneControl.DatabaseFieldName.Equals("Brand")).Select(oneControl => string.IsNullOrWhiteSpace(oneControl.Control.Text)))
+                    foreach (bool isEmpty in pDetail1.GetControls().Where(oneControl => !oneControl.DatabaseFieldName.Equals("Brand")).Select(oneControl => string.IsNullOrWhiteSpace(oneControl.Control.Text)))
                     {
-                        if (_ == true)      // only when the all the other controls are empty then only check for the brands
+                        if (isEmpty == true)      // only when the all the other controls are empty then only check for the brands
                         {
                             isOtherControlsAreEmpty = true;
                         }
@@ -101,12 +101,12 @@ namespace CreativeAttributesDiscovery
                 }
 
 
-                bool isControlComboBPro1 = pDetail1.GetControls()[idx1].ControlType == eControlType.Combobox;
-                bool isControlComboBPro2 = pDetail2.GetControls()[idx2].ControlType == eControlType.Combobox;
+                bool isControl1Combo = pDetail1.GetControls()[idx1].ControlType == eControlType.Combobox;
+                bool isControl2Combo = pDetail2.GetControls()[idx2].ControlType == eControlType.Combobox;
 
                 // A pair is compared only when both sides are combo boxes. Any other control type
                 // is treated as empty.
-                if (isControlComboBPro1 == false || isControlComboBPro2 == false)
+                if (isControl1Combo == false || isControl2Combo == false)
                 {
                     idx1++; idx2++;     // if either one is not combobox type then it should be considered as empty. So, both the control can be skipped for comparison
                     continue;
@@ -117,11 +117,11 @@ namespace CreativeAttributesDiscovery
                 Control control2 = pDetail2.GetControls()[idx2].Control;
 
 
-                bool isControlPro1Disabled = control1.Enabled == false;
-                bool isControlPro2Disabled = control2.Enabled == false;
+                bool isControl1Disabled = control1.Enabled == false;
+                bool isControl2Disabled = control2.Enabled == false;
 
                 // If only one side is disabled, the pair is still compared by text.
-                if (isControlPro1Disabled && isControlPro2Disabled)     // both are disabled then it should be considered as empty. So, both the control can be skipped for comparison
+                if (isControl1Disabled && isControl2Disabled)     // both are disabled then it should be considered as empty. So, both the control can be skipped for comparison
                 {
                     idx1++; idx2++;
                     continue;
