@@ -458,19 +458,19 @@ namespace CreativeAttributesDiscovery
         {
             bool retval = false;
             newName = null;
-            EnterTagName cptn = null;
+            EnterTagName dlg = null;
             if (oldName == null)
             {
-                cptn = new EnterTagName();
+                dlg = new EnterTagName();
             }
             else
             {
-                cptn = new EnterTagName(oldName);
+                dlg = new EnterTagName(oldName);
             }
 
-            if (cptn.ShowDialog() == System.Windows.Forms.DialogResult.OK)
+            if (dlg.ShowDialog() == System.Windows.Forms.DialogResult.OK)
             {
-                newName = cptn._newName;
+                newName = dlg._newName;
                 if (! string.IsNullOrWhiteSpace(newName))
                 {
                     if (oldName != newName)
