@@ -171,23 +171,23 @@ namespace CreativeAttributesDiscovery
         private void DrawCheckBoxes()
         {
             // The extra 0 stops Max from throwing on an empty list.
-            int maxWidthMax = (from compo in _competitors select compo.Width).Concat(new[] { 0 }).Max();
+            int maxWidth = (from compo in _competitors select compo.Width).Concat(new[] { 0 }).Max();
             _competitors[0].Location = new Point(chkCompetitor.Location.X + 20, chkCompetitor.Location.Y + chkCompetitor.Height);
             _competitors[0].Visible = true;
             int currentRow = 1;
-            int currentColmncheckBox = _competitors[0].Location.X;
+            int currentColumnX = _competitors[0].Location.X;
             for (int i = 1; i < _competitors.Count; i++)
             {
                 if (currentRow == 5)
                 {
                     currentRow = 1;
-                    currentColmncheckBox = currentColmncheckBox + maxWidthMax + 10;
+                    currentColumnX = currentColumnX + maxWidth + 10;
                     // Every new column starts at the first box's Y position.
-                    _competitors[i].Location = new Point(currentColmncheckBox, _competitors[0].Location.Y);
+                    _competitors[i].Location = new Point(currentColumnX, _competitors[0].Location.Y);
                 }
                 else
                 {
-                    _competitors[i].Location = new Point(currentColmncheckBox, _competitors[i - 1].Location.Y + _competitors[i - 1].Height);
+                    _competitors[i].Location = new Point(currentColumnX, _competitors[i - 1].Location.Y + _competitors[i - 1].Height);
                     currentRow++;
                 }
                 _competitors[i].Visible = true;
