@@ -40,7 +40,7 @@ namespace CreativeAttributesDiscovery
             this.chkCompetitor.TabIndex = 1;
             this.chkCompetitor.Text = "Competitor Comparison:";
             this.chkCompetitor.UseVisualStyleBackColor = true;
-            this.chkCompetitor.CheckedChanged += new System.EventHandler(this.CheckBox1CheckedChanged);
+            this.chkCompetitor.CheckedChanged += new System.EventHandler(this.ChkCompetitorCheckedChanged);
             // 
             // UcCompitionCheckboxes
             // 

@@ -81,9 +81,9 @@ namespace CreativeAttributesDiscovery
         /// match is by substring, so a brand disables every competitor whose text contains it.
         /// Empty names are skipped.
         /// </summary>
-        public void DisableCheckboxes(List<string> brandName)
+        public void DisableCheckboxes(List<string> brandNames)
         {
-            _selectedBrands = brandName;
+            _selectedBrands = brandNames;
             if (chkCompetitor.Checked)
             {
                 // Re-enable all boxes first so that brands dropped since the last call become
@@ -110,7 +110,7 @@ namespace CreativeAttributesDiscovery
             chkCompetitor.Checked = true;
         }
 
-        private void CheckBox1CheckedChanged(object sender, EventArgs e)
+        private void ChkCompetitorCheckedChanged(object sender, EventArgs e)
         {
             if (chkCompetitor.Checked)
             {
