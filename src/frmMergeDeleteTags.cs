@@ -72,13 +72,13 @@ namespace CreativeAttributesDiscovery
         // in no list.
         switch ( tt.TagTypeID )
         {
-          case 0:
+          case (int)eTagType.Mandatory:
             lstMandatory.Items.Add( tt.TargetValue );
             break;
-          case 1:
+          case (int)eTagType.Optional:
             lstOptional.Items.Add( tt.TargetValue );
             break;
-          case 2:
+          case (int)eTagType.New:
             lstNew.Items.Add( tt.TargetValue );
             break;
         }
@@ -428,7 +428,7 @@ namespace CreativeAttributesDiscovery
         _currentTag       = lstMandatory.Items[index] as string;
         // _currentTagType records which list the right-clicked tag came from; the type-change
         // handlers send it as the old type.
-        _currentTagType   = 0;
+        _currentTagType   = (int)eTagType.Mandatory;
         msTag.Show( lstMandatory, e.Location );
         // The menu hides the move that would leave the tag where it is: mandatory tags get only
         // "Move to Optional", optional only "Move to Mandatory", new tags both.
@@ -454,7 +454,7 @@ namespace CreativeAttributesDiscovery
         }
 
         _currentTag       = lstOptional.Items[index] as string;
-        _currentTagType   = 1;
+        _currentTagType   = (int)eTagType.Optional;
         msTag.Show( lstOptional, e.Location );
         miMandatory.Visible = true;
         miOptional.Visible  = false;
@@ -477,7 +477,7 @@ namespace CreativeAttributesDiscovery
         }
 
         _currentTag               = lstNew.Items[index] as string;
-        _currentTagType           = 2;
+        _currentTagType           = (int)eTagType.New;
         msTag.Show( lstNew, e.Location );
         miMandatory.Visible = true;
         miOptional.Visible  = true;
@@ -650,7 +650,7 @@ namespace CreativeAttributesDiscovery
           "Confirm Change of Type",
           MessageBoxButtons.OKCancel ) == DialogResult.OK )
         {
-          DataTable dt = GetDataTableForTypeChange( _currentTag, _currentTagType, 0 );
+          DataTable dt = GetDataTableForTypeChange( _currentTag, _currentTagType, (int)eTagType.Mandatory );
 
           _wService.CAD_UpdateTagsForGroup( _layoutID, _fieldName, dt );
           RefreshFormChoicesForOneField( _layoutID, _fieldName );
@@ -701,7 +701,7 @@ namespace CreativeAttributesDiscovery
           "Confirm Change of Type",
           MessageBoxButtons.OKCancel ) == DialogResult.OK )
         {
-          DataTable dt = GetDataTableForTypeChange( _currentTag, _currentTagType, 1 );
+          DataTable dt = GetDataTableForTypeChange( _currentTag, _currentTagType, (int)eTagType.Optional );
 
           _wService.CAD_UpdateTagsForGroup( _layoutID, _fieldName, dt );
           RefreshFormChoicesForOneField( _layoutID, _fieldName );
